@@ -35,7 +35,9 @@ namespace VR160.Tests
             bean.MemoryChDir.Mr_Dir[0].Memory_Write = 1;
             bean.MemoryChDir.Mr_Dir[5].Memory_Write = 1;
             bean.MemoryChDir.Mr_Dir[5].memory_Skip = 1;
-            bean.MemoryChDir.Mr_Dir[902].Memory_Pref = 1;
+            bean.MemoryChDir.Mr_Dir[902].Memory_Write = 1;
+            bean.MemoryChDir.Mr_Dir[902].Memory_Use = 1;
+            bean.MemoryChDir.Pms_Dir[99].Memory_Write = 1;
             bean.MemoryChDir.Shoubou_Dir[85].Memory_Use = 1;
             ConvertTool.SetString(bean.TvMemoryAN.BankName_An[3].AN, "ＡＩＲ");
             ConvertTool.SetString(bean.TvMemoryAN.TvMemory_An[61].AN, "ＴＶ");
@@ -91,7 +93,7 @@ namespace VR160.Tests
             Assert.Equal(31, ch5.Pr_Frq);
             Assert.Equal(2, ch5.Dcs_Rv);
             Assert.Equal(1240.0, CommonTool.Getfreq(read.MemoryCh.Pms_Ch[99]), 3);
-            Assert.Equal(1, read.MemoryChDir.Mr_Dir[902].Memory_Pref);
+            Assert.Equal(1, read.MemoryChDir.Mr_Dir[902].Memory_Use);
             Assert.Equal(1, read.MemoryChDir.Shoubou_Dir[85].Memory_Use);
             Assert.Equal("ＡＩＲ", ConvertTool.GetString(read.TvMemoryAN.BankName_An[3].AN));
             Assert.Equal(new[] { 1, 2, 3, 4 }, read.SetMode.Pswd);
