@@ -1504,8 +1504,7 @@ namespace VR160
                 case 4: targetDir = SetBean.MemoryChDir.Wx_Dir; break;
                 case 5: targetDir = SetBean.MemoryChDir.Jr_Dir; break;
                 case 6: targetDir = SetBean.MemoryChDir.Marine_Dir; break;
-                // Kinds 6 and 7 both select Marine_Dir.
-                case 7: targetDir = SetBean.MemoryChDir.Marine_Dir; break;
+                case 7: targetDir = SetBean.MemoryChDir.Special_Dir; break;
                 case 8: targetDir = SetBean.MemoryChDir.Wireless1_Dir; break;
                 case 9: targetDir = SetBean.MemoryChDir.Wireless2_Dir; break;
                 case 10: targetDir = SetBean.MemoryChDir.Kyukyu_Dir; break;

@@ -2,7 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Globalization;
+using System.IO;
+using System.Text;
 using System.Windows.Forms;
+using Microsoft.VisualBasic.FileIO;
 using VR160.Properties;
 
 namespace VR160
@@ -35,6 +38,16 @@ namespace VR160
         private const int COL_MOVEFREQ = 22;
         private const int COL_PRIORITY = 26;
         #endregion
+
+        /// <summary>コメントの最大文字数 (ファイルの長さ欄は2桁、Shift-JISで2バイト/文字)</summary>
+        private const int MAX_COMMENT = 49;
+        /// <summary>ファイルのコメント種別 (1～13) の順のディレクトリ</summary>
+        private CHMEMORY_DIR[][] CommentDirs()
+        {
+            MEMORYCH_DIR d = Current_Bean.MemoryChDir;
+            return new CHMEMORY_DIR[][] { d.Mr_Dir, d.Pms_Dir, d.Tv_Dir, d.Wx_Dir, d.Jr_Dir, d.Marine_Dir, d.Special_Dir, d.Wireless1_Dir,
+                                          d.Wireless2_Dir, d.Kyukyu_Dir, d.Shoubou_Dir, d.Vfo_Dir, d.Radio_Dir };
+        }
 
         /// <summary>
         /// Columns of each grid, in GetWrkGrid's tab order. The frequency is the first data column
@@ -72,6 +85,8 @@ namespace VR160
         public List<KeyValuePair<GridVR160, object[][]>> UndoGrid = new List<KeyValuePair<GridVR160, object[][]>>();
         /// <summary>タブ順のグリッド</summary>
         private GridVR160[] Grids;
+        /// <summary>最後に開いた・保存した時のメモリ (閉じる時の変更確認用)</summary>
+        private MemoryBean SAVED_BEAN;
 
         public frm_Channel()
             : this(new MemoryBean())
@@ -82,6 +97,7 @@ namespace VR160
         {
             InitializeComponent();
             Current_Bean = memoryBean;
+            SAVED_BEAN = memoryBean.Copy();
             InitForm();
             ShowData();
         }
@@ -111,6 +127,7 @@ namespace VR160
                 grid.CellEndEdit += new DataGridViewCellEventHandler(Grid_CellEndEdit);
                 grid.EditingControlShowing += new DataGridViewEditingControlShowingEventHandler(Grid_EditingControlShowing);
             }
+            this.FormClosing += new FormClosingEventHandler(frm_Channel_FormClosing);
         }
 
         /// <summary>
@@ -141,6 +158,10 @@ namespace VR160
             col.SortMode = DataGridViewColumnSortMode.NotSortable;
             col.Visible = kind != COL_CLEAR;
             col.Width = (kind == COL_COMMENT) ? 200 : 100;
+            if (kind == COL_COMMENT)
+            {
+                ((DataGridViewTextBoxColumn)col).MaxInputLength = MAX_COMMENT;
+            }
             // Fixed tables show their frequencies, stations and areas as given.
             col.ReadOnly = (fixedTable && kind == COL_FREQ) || (COL_FREQ2 <= kind && kind <= COL_MOVEFREQ);
             return col;
@@ -339,7 +360,7 @@ namespace VR160
                     dir.memory_Skip = (index == 1) ? 1 : 0;
                     dir.Memory_Use = (index == 2) ? 1 : 0;
                     break;
-                case COL_COMMENT: dir.ShowText = text; break;
+                case COL_COMMENT: dir.ShowText = (text.Length > MAX_COMMENT) ? text.Substring(0, MAX_COMMENT) : text; break;
             }
         }
 
@@ -434,14 +455,22 @@ namespace VR160
             }
             // A frequency off the band's own step grid (145.675 in a 20 kHz band) takes 5 kHz,
             // which IsFreqCheck has just accepted, so it reads back as entered.
-            VFOMEMORYCH_FORMAT test = new VFOMEMORYCH_FORMAT();
-            test.Step = step;
-            CommonTool.SetFreqValue(test, FreqString(freq), band);
-            if (0.0000005 < Math.Abs(CommonTool.Getfreq(test) - freq))
+            if (!OnStep(freq, step, band))
             {
                 step = 0;
             }
             return null;
+        }
+
+        /// <summary>
+        /// ステップ (STEPS の番号) で周波数がそのまま読み戻せるか
+        /// </summary>
+        private static bool OnStep(double freq, int step, VFO_FREQSTYLE band)
+        {
+            VFOMEMORYCH_FORMAT test = new VFOMEMORYCH_FORMAT();
+            test.Step = step;
+            CommonTool.SetFreqValue(test, FreqString(freq), band);
+            return Math.Abs(CommonTool.Getfreq(test) - freq) < 0.0000005;
         }
         #endregion
 
@@ -514,7 +543,7 @@ namespace VR160
         }
 
         /// <summary>
-        /// 行の書式を再設定。周波数列の値なら周波数の表記とステップ (空のモードはバンドの既定) を整え、
+        /// 行の書式を再設定。周波数列の値なら周波数の表記、合わないステップ、空のモード (バンドの既定) を整え、
         /// 周波数の無い行は灰色にする
         /// </summary>
         public void CellFormat(GridVR160 grid, object value, int col, int row)
@@ -527,7 +556,13 @@ namespace VR160
             if (col == freqCol && g <= 3 && null == CheckFreq(g, row, Convert.ToString(value), out freq, out step))
             {
                 dgvRow.Cells[freqCol].Value = FreqText(freq);
-                dgvRow.Cells[ColumnOf(grid, COL_STEP)].Value = CommonTool.STEPS[step];
+                // The row keeps its step while the frequency lies on it.
+                DataGridViewCell stepCell = dgvRow.Cells[ColumnOf(grid, COL_STEP)];
+                int rowStep = Array.IndexOf(CommonTool.STEPS, stepCell.Value);
+                if (rowStep < 0 || !OnStep(freq, rowStep, FindBand(g, row, freq)))
+                {
+                    stepCell.Value = CommonTool.STEPS[step];
+                }
                 DataGridViewCell mode = dgvRow.Cells[ColumnOf(grid, COL_MODE)];
                 if (mode.Value == null)
                 {
@@ -592,5 +627,329 @@ namespace VR160
             }
         }
         #endregion
+        #region ファイル
+        /// <summary>
+        /// 保存先を選ぶ。既存のファイルは上書き確認。キャンセルは ""
+        /// </summary>
+        public string SaveAsFile(string filter)
+        {
+            SaveFileDialog saveFileDialog = new SaveFileDialog();
+            saveFileDialog.Filter = filter;
+            saveFileDialog.OverwritePrompt = false;
+            if (saveFileDialog.ShowDialog(this) != DialogResult.OK)
+            {
+                return "";
+            }
+            string fileName = saveFileDialog.FileName;
+            if (File.Exists(fileName) && DialogResult.Yes != MessageBox.Show(Resources.msg_Overwrite, Resources.title_Overwrite, MessageBoxButtons.YesNo))
+            {
+                return "";
+            }
+            return fileName;
+        }
+
+        /// <summary>
+        /// メモリファイルの保存: メモリイメージの後ろにコメント (種別2桁・CH3桁・長さ2桁・Shift-JIS) を付ける
+        /// </summary>
+        public void Save(string fileName)
+        {
+            GetItem();
+            List<byte> data = new DataConvert(Current_Bean).SetMemoryData();
+            CHMEMORY_DIR[][] dirs = CommentDirs();
+            for (int kind = 1; kind <= dirs.Length; kind++)
+            {
+                for (int ch = 0; ch < dirs[kind - 1].Length; ch++)
+                {
+                    string comment = dirs[kind - 1][ch].ShowText;
+                    if (string.IsNullOrEmpty(comment)) continue;
+                    List<byte> text = ByteReturn.toStringList(comment);
+                    data.AddRange(ByteReturn.toStringList(kind.ToString("00") + ch.ToString("000") + text.Count.ToString("00")));
+                    data.AddRange(text);
+                }
+            }
+            try
+            {
+                File.WriteAllBytes(fileName, data.ToArray());
+            }
+            catch (Exception)
+            {
+                MessageBox.Show(Resources.msg_FileWriteError, Resources.title_FileWriteError, MessageBoxButtons.OK);
+                return;
+            }
+            this.Text = Path.GetFileName(fileName);
+            SAVE_POSITION = fileName;
+            SAVED_BEAN = Current_Bean.Copy();
+        }
+
+        /// <summary>
+        /// 上書き保存。まだファイルが無ければ名前を付けて保存
+        /// </summary>
+        public void FileSave()
+        {
+            string fileName = SAVE_POSITION;
+            if (!File.Exists(fileName))
+            {
+                fileName = SaveAsFile(Resources.OpenFilters);
+            }
+            if (!"".Equals(fileName))
+            {
+                Save(fileName);
+            }
+        }
+
+        /// <summary>
+        /// 変更があれば保存するか確認する。キャンセルや保存しなかった時は閉じない
+        /// </summary>
+        private void frm_Channel_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            GetItem();
+            if (!SAVED_BEAN.Compare(Current_Bean)) return;
+            DialogResult rtn = MessageBox.Show(Resources.msg_Close, this.Text, MessageBoxButtons.YesNoCancel);
+            if (rtn == DialogResult.Yes)
+            {
+                FileSave();
+                e.Cancel = SAVED_BEAN.Compare(Current_Bean);
+            }
+            if (rtn == DialogResult.Cancel)
+            {
+                e.Cancel = true;
+            }
+        }
+        #endregion
+
+        #region CSV
+        /// <summary>
+        /// 表示中のタブをCSVに出力
+        /// </summary>
+        public void OutputCSV(GridVR160 grid)
+        {
+            SaveFileDialog saveFileDialog = new SaveFileDialog();
+            saveFileDialog.Filter = Resources.CsvFilters;
+            if (saveFileDialog.ShowDialog(this) == DialogResult.OK)
+            {
+                WriteCsv(grid, saveFileDialog.FileName);
+            }
+        }
+
+        /// <summary>
+        /// 表示列の見出しと値 (チェックは1/0) をShift-JISのCSVで書く
+        /// </summary>
+        internal void WriteCsv(GridVR160 grid, string fileName)
+        {
+            grid.EndEdit();
+            StringBuilder csv = new StringBuilder();
+            for (int r = -1; r < grid.RowCount; r++)
+            {
+                List<string> fields = new List<string>();
+                foreach (DataGridViewColumn col in grid.Columns)
+                {
+                    if (!col.Visible) continue;
+                    object value = (r < 0) ? col.HeaderText : grid[col.Index, r].Value;
+                    string field = (value is bool) ? ((bool)value ? "1" : "0") : Convert.ToString(value);
+                    fields.Add("\"" + field.Replace("\"", "\"\"") + "\"");
+                }
+                csv.Append(string.Join(",", fields.ToArray())).Append("\r\n");
+            }
+            try
+            {
+                File.WriteAllText(fileName, csv.ToString(), Encoding.GetEncoding("Shift-JIS"));
+            }
+            catch (Exception)
+            {
+                MessageBox.Show(Resources.msg_FileWriteError, Resources.title_FileWriteError, MessageBoxButtons.OK);
+            }
+        }
+
+        /// <summary>
+        /// CSVを表示中のタブに読み込む
+        /// </summary>
+        public void ImportFile(GridVR160 grid)
+        {
+            OpenFileDialog openFileDialog = new OpenFileDialog();
+            openFileDialog.Filter = Resources.CsvFilters;
+            if (openFileDialog.ShowDialog(this) == DialogResult.OK)
+            {
+                ReadCsv(grid, openFileDialog.FileName);
+            }
+        }
+
+        /// <summary>
+        /// 見出しで列を合わせて先頭行から読む。入力と同じチェックを全行に行い、
+        /// 誤りがあれば何も変えずに報告する (読めない・列が無い: msg_ImportError1、値の誤り: 行番号 + msg_ImportError2)
+        /// </summary>
+        internal void ReadCsv(GridVR160 grid, string fileName)
+        {
+            int g = Array.IndexOf(Grids, grid);
+            List<object[]> rows = new List<object[]>();
+            string error = null;
+            try
+            {
+                using (TextFieldParser parser = new TextFieldParser(fileName, Encoding.GetEncoding("Shift-JIS")))
+                {
+                    parser.SetDelimiters(",");
+                    string[] header = parser.ReadFields();
+                    int[] cols = new int[header.Length];
+                    for (int i = 0; i < header.Length; i++)
+                    {
+                        cols[i] = -1;
+                        foreach (DataGridViewColumn col in grid.Columns)
+                        {
+                            if (col.Visible && !col.ReadOnly && col.HeaderText == header[i]) cols[i] = col.Index;
+                        }
+                    }
+                    if (Array.TrueForAll(cols, c => c < 0))
+                    {
+                        throw new InvalidDataException();
+                    }
+                    while (!parser.EndOfData && error == null)
+                    {
+                        long line = parser.LineNumber;
+                        string[] fields = parser.ReadFields();
+                        int r = rows.Count;
+                        object[] values = (r < grid.RowCount) ? RowCells(grid, r) : null;
+                        for (int i = 0; values != null && i < fields.Length && i < cols.Length; i++)
+                        {
+                            if (cols[i] >= 0 && !CsvValue(g, r, Kind(grid, cols[i]), fields[i].Trim(), ref values[cols[i]]))
+                            {
+                                values = null;
+                            }
+                        }
+                        if (values == null)
+                        {
+                            error = line + Resources.msg_ImportError2;
+                        }
+                        rows.Add(values);
+                    }
+                }
+            }
+            catch (Exception)
+            {
+                error = Resources.msg_ImportError1;
+            }
+            if (error != null)
+            {
+                MessageBox.Show(error, Resources.title_ImportError, MessageBoxButtons.OK);
+                return;
+            }
+            int freqCol = CommonTool.GetColStart(grid);
+            for (int r = 0; r < rows.Count; r++)
+            {
+                grid.Rows[r].SetValues(rows[r]);
+                CellFormat(grid, rows[r][freqCol], freqCol, r);
+            }
+        }
+
+        private static object[] RowCells(GridVR160 grid, int r)
+        {
+            object[] values = new object[grid.ColumnCount];
+            for (int c = 0; c < values.Length; c++)
+            {
+                values[c] = grid[c, r].Value;
+            }
+            return values;
+        }
+
+        /// <summary>
+        /// CSVの値をセルの値 (value: 今の値) に。入力できない値は false
+        /// </summary>
+        private bool CsvValue(int g, int r, int kind, string field, ref object value)
+        {
+            if (kind == COL_FREQ && field == Convert.ToString(value)) return true;
+            value = field;
+            string[] items = ComboItems(kind);
+            if (items != null)
+            {
+                value = ("" == field) ? null : field;
+                return "" == field || 0 <= Array.IndexOf(items, field);
+            }
+            switch (kind)
+            {
+                case COL_NAMEON:
+                case COL_ATT:
+                case COL_PRIORITY:
+                    value = ByteReturn.StrToBool(field);
+                    break;
+                case COL_NAME:
+                    value = ToName(field);
+                    break;
+                case COL_FREQ:
+                    if ("" == field && g <= 2) return true;
+                    double freq;
+                    int step;
+                    if (null != CheckFreq(g, r, field, out freq, out step)) return false;
+                    value = FreqText(freq);
+                    break;
+            }
+            return true;
+        }
+        #endregion
+
+        #region 周波数レンジ追加・ソート
+        /// <summary>
+        /// 現在行から count 行に freq, freq + step, ... を設定 (step は STEPS の番号)
+        /// </summary>
+        public void GridAddFreq(GridVR160 grid, string freq, int count, int step)
+        {
+            int g = Array.IndexOf(Grids, grid);
+            int start = grid.CurrentRow.Index;
+            int freqCol = CommonTool.GetColStart(grid);
+            double startFreq;
+            int freqStep;
+            if (!ParseFreq(freq, out startFreq))
+            {
+                startFreq = -1;
+            }
+            // 8.33 kHz is a third of 25 kHz; the others are read off their captions.
+            double stepFreq = (1 == step) ? 0.025 / 3 : double.Parse(CommonTool.STEPS[step].Split(' ')[0], CultureInfo.InvariantCulture) / 1000;
+            for (int i = 0; i < count && start + i < grid.RowCount; i++)
+            {
+                double rowFreq;
+                string msg = CheckFreq(g, start + i, FreqText(startFreq + i * stepFreq), out rowFreq, out freqStep);
+                if (msg != null)
+                {
+                    MessageBox.Show(msg, Resources.msg_FreqTitle, MessageBoxButtons.OK);
+                    return;
+                }
+                CellFormat(grid, FreqText(rowFreq), freqCol, start + i);
+                grid[ColumnOf(grid, COL_STEP), start + i].Value = CommonTool.STEPS[step];
+            }
+        }
+
+        /// <summary>
+        /// 全行または選択行を SortInfo で並べ替える (col1, col2 は GetColStart から数えた列、col2 = -1 は無し)。
+        /// 周波数の無い行はチャネルの後ろに残す
+        /// </summary>
+        public void SortGrid(GridVR160 grid, int col1, int col2, bool ascending, bool allRows)
+        {
+            int startCol = CommonTool.GetColStart(grid);
+            List<int> targets = new List<int>();
+            foreach (DataGridViewRow row in grid.Rows)
+            {
+                if (allRows || row.Selected) targets.Add(row.Index);
+            }
+            List<DataGridViewRow> channels = new List<DataGridViewRow>();
+            List<object[]> blanks = new List<object[]>();
+            foreach (int r in targets)
+            {
+                if ("" == Convert.ToString(grid[startCol, r].Value)) blanks.Add(RowCells(grid, r));
+                else channels.Add(grid.Rows[r]);
+            }
+            DataGridViewRow[] sorted = channels.ToArray();
+            SortInfo sortInfo = new SortInfo(ascending ? SortOrder.Ascending : SortOrder.Descending, startCol + col1, (col2 < 0) ? -1 : startCol + col2, startCol);
+            Array.Sort(sorted, sortInfo);
+            List<object[]> values = new List<object[]>();
+            foreach (DataGridViewRow row in sorted)
+            {
+                values.Add(RowCells(grid, row.Index));
+            }
+            values.AddRange(blanks);
+            for (int i = 0; i < targets.Count; i++)
+            {
+                grid.Rows[targets[i]].SetValues(values[i]);
+                CellFormat(grid, null, -1, targets[i]);
+            }
+        }
+        #endregion
     }
 }
+

@@ -12,7 +12,7 @@ namespace VR160.Tests
     public class ChannelWindowTests
     {
         /// <summary>A bean read from a memory image, as Open does it.</summary>
-        private static MemoryBean OpenedBean()
+        internal static MemoryBean OpenedBean()
         {
             MemoryBean bean = new MemoryBean();
             new DataConvert(bean).GetMemoryData(new DataConvert(MemoryImageTests.SampleBean()).SetMemoryData());

@@ -2,6 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Reflection;
 using System.Windows.Forms;
+using Xunit;
+
+// Mono's WinForms runs one UI at a time, and the message boxes are found among all open forms.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace VR160.Tests
 {
