@@ -211,7 +211,7 @@ namespace VR160
         /// <summary>
         /// VFO行の周波数範囲 (行 r はバンドタイプ r、範囲は VFOStyles[VFORowIndex[r]])
         /// </summary>
-        private static string BandText(int r)
+        internal static string BandText(int r)
         {
             List<VFO_FREQSTYLE> styles = CommonTool.VFOStyles[CommonTool.VFORowIndex[r]];
             return FreqText(styles[0].MinFreq) + "-" + FreqText(styles[styles.Count - 1].MaxFreq);

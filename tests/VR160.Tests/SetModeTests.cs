@@ -1,0 +1,71 @@
+using System.Windows.Forms;
+using Xunit;
+
+namespace VR160.Tests
+{
+    public class SetModeTests
+    {
+        private static T Find<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true)[0];
+        }
+
+        [Fact]
+        public void OkGivesASetModeThatDiffersOnlyWhereEditedAndSurvivesTheImage()
+        {
+            MemoryBean bean = ChannelWindowTests.OpenedBean();
+            using (frm_SetMode form = new frm_SetMode(bean))
+            {
+                form.Show();
+                Assert.Equal(3, Find<NumericUpDown>(form, "Apo").Value);
+                Assert.True(Find<CheckBox>(form, "VfoBandSkip12").Checked);
+                Assert.Equal(65535, Find<NumericUpDown>(form, "ShoubouMemoryCh_No").Maximum);
+                Find<NumericUpDown>(form, "Apo").Value = 7;
+                Find<CheckBox>(form, "Stereo").Checked = true;
+                Find<CheckBox>(form, "VfoBandSkip3").Checked = true;
+                Find<TextBox>(form, "txt_Message").Text = "ＡＢＣ";
+                Find<NumericUpDown>(form, "udn_DcsRv").Value = 1;
+                Find<Button>(form, "btn_Ok").PerformClick();
+
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+                SET_MODE expected = bean.SetMode.Copy();
+                expected.Apo = 7;
+                expected.Stereo = 1;
+                expected.VfoBandSkip[3] = 1;
+                ConvertTool.SetString(expected.OpnMessage_Chr, "ＡＢＣ");
+                Assert.False(expected.Compare(form.EditBean));
+                Assert.Equal(3, bean.SetMode.Apo);
+                Assert.Equal(1, form.EditCh.Dcs_Rv);
+                Assert.False(bean.BeepUser.Compare(form.EditBeep));
+
+                MemoryBean edited = new MemoryBean();
+                edited.SetMode = form.EditBean;
+                MemoryBean read = new MemoryBean();
+                new DataConvert(read).GetMemoryData(new DataConvert(edited).SetMemoryData());
+                Assert.False(form.EditBean.Compare(read.SetMode));
+            }
+        }
+
+        [Fact]
+        public void ABadPasswordIsRefusedAndTheDialogStaysOpen()
+        {
+            MemoryBean bean = ChannelWindowTests.OpenedBean();
+            using (frm_SetMode form = new frm_SetMode(bean))
+            {
+                form.Show();
+                Assert.True(Find<CheckBox>(form, "chk_Pswd").Checked);
+                Assert.Equal("1234", Find<TextBox>(form, "txt_Pswd").Text);
+                Find<TextBox>(form, "txt_Pswd").Text = "12a";
+                Assert.Equal(new[] { Properties.Resources.title_PassError + "|" + Properties.Resources.msg_PassError },
+                             MessageBoxes.Answer(() => Find<Button>(form, "btn_Ok").PerformClick()));
+                Assert.Equal(DialogResult.None, form.DialogResult);
+                Assert.True(form.Visible);
+
+                Find<TextBox>(form, "txt_Pswd").Text = "4321";
+                Assert.Empty(MessageBoxes.Answer(() => Find<Button>(form, "btn_Ok").PerformClick()));
+                Assert.Equal(new[] { 4, 3, 2, 1 }, form.EditBean.Pswd);
+                Assert.Equal(new[] { 1, 2, 3, 4 }, bean.SetMode.Pswd);
+            }
+        }
+    }
+}
