@@ -31,10 +31,14 @@ namespace VR160
         public void DoPrint(GridVR160 wrkGrid, object sender, PrintPageEventArgs e)
         {
             Graphics g = e.Graphics;
-            Rectangle area = e.MarginBounds;
+            // Mono prints text in points whatever the page unit, so the page is drawn in points:
+            // the margins (1/100 inch) and the grid's widths (pixels, taken as 1/100 inch) scale by 0.72.
+            g.PageUnit = GraphicsUnit.Point;
+            const float POINT = 0.72f;
+            RectangleF area = new RectangleF(e.MarginBounds.X * POINT, e.MarginBounds.Y * POINT, e.MarginBounds.Width * POINT, e.MarginBounds.Height * POINT);
             Font font = wrkGrid.Font;
-            int rowHeight = (int)font.GetHeight(g) + 6;
-            int headerWidth = wrkGrid.RowHeadersWidth;
+            float rowHeight = font.GetHeight(g) + 6;
+            float headerWidth = wrkGrid.RowHeadersWidth * POINT;
             List<DataGridViewColumn> columns = new List<DataGridViewColumn>();
             foreach (DataGridViewColumn col in wrkGrid.Columns)
             {
@@ -42,24 +46,20 @@ namespace VR160
             }
             // The columns that fit beside the row numbers, at least one.
             int lastCol = Current_Col;
-            int width = headerWidth + columns[lastCol].Width;
-            while (lastCol + 1 < columns.Count && width + columns[lastCol + 1].Width <= area.Width)
+            float width = headerWidth + columns[lastCol].Width * POINT;
+            while (lastCol + 1 < columns.Count && width + columns[lastCol + 1].Width * POINT <= area.Width)
             {
                 lastCol++;
-                width += columns[lastCol].Width;
+                width += columns[lastCol].Width * POINT;
             }
-            int rows = Math.Max(1, area.Height / rowHeight - 1);
+            int rows = Math.Max(1, (int)(area.Height / rowHeight) - 1);
             int endRow = Math.Min(EndRow, Current_Row + rows);
 
-            StringFormat format = new StringFormat();
-            format.LineAlignment = StringAlignment.Center;
-            format.Trimming = StringTrimming.EllipsisCharacter;
-            format.FormatFlags = StringFormatFlags.NoWrap;
             for (int r = Current_Row - 1; r < endRow; r++)
             {
-                int y = area.Top + (r - Current_Row + 1) * rowHeight;
-                int x = area.Left;
-                DrawCell(g, font, format, (r < Current_Row) ? "" : Convert.ToString(wrkGrid.Rows[r].HeaderCell.Value), x, y, headerWidth, rowHeight);
+                float y = area.Top + (r - Current_Row + 1) * rowHeight;
+                float x = area.Left;
+                DrawCell(g, font, (r < Current_Row) ? "" : Convert.ToString(wrkGrid.Rows[r].HeaderCell.Value), x, y, headerWidth, rowHeight);
                 x += headerWidth;
                 for (int c = Current_Col; c <= lastCol; c++)
                 {
@@ -69,8 +69,8 @@ namespace VR160
                         object value = wrkGrid[columns[c].Index, r].Value;
                         text = (value is bool) ? ((bool)value ? "ON" : "") : Convert.ToString(value);
                     }
-                    DrawCell(g, font, format, text, x, y, columns[c].Width, rowHeight);
-                    x += columns[c].Width;
+                    DrawCell(g, font, text, x, y, columns[c].Width * POINT, rowHeight);
+                    x += columns[c].Width * POINT;
                 }
             }
 
@@ -87,10 +87,17 @@ namespace VR160
             e.HasMorePages = Current_Row < EndRow;
         }
 
-        private static void DrawCell(Graphics g, Font font, StringFormat format, string text, int x, int y, int width, int height)
+        /// <summary>
+        /// 枠と文字。Mono の印刷は矩形やクリップの中の文字を描かないので、文字は枠の幅に切って位置で描く
+        /// </summary>
+        private static void DrawCell(Graphics g, Font font, string text, float x, float y, float width, float height)
         {
             g.DrawRectangle(Pens.Black, x, y, width, height);
-            g.DrawString(text, font, Brushes.Black, new RectangleF(x + 2, y, width - 4, height), format);
+            while (0 < text.Length && width - 4 < g.MeasureString(text, font).Width)
+            {
+                text = text.Substring(0, text.Length - 1);
+            }
+            g.DrawString(text, font, Brushes.Black, x + 2, y + (height - font.GetHeight(g)) / 2);
         }
     }
 }

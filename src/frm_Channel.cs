@@ -126,6 +126,10 @@ namespace VR160
                 grid.CellValidating += new DataGridViewCellValidatingEventHandler(Grid_CellValidating);
                 grid.CellEndEdit += new DataGridViewCellEventHandler(Grid_CellEndEdit);
                 grid.EditingControlShowing += new DataGridViewEditingControlShowingEventHandler(Grid_EditingControlShowing);
+                if (g <= 2)
+                {
+                    grid.CellFormatting += new DataGridViewCellFormattingEventHandler(Grid_CellFormatting);
+                }
             }
             this.FormClosing += new FormClosingEventHandler(frm_Channel_FormClosing);
         }
@@ -203,7 +207,6 @@ namespace VR160
                     DataGridViewRow row = grid.Rows[r];
                     row.HeaderCell.Value = (g == 3) ? BandText(r) : (r + 1).ToString();
                     row.SetValues(RowValues(g, r));
-                    CellFormat(grid, null, -1, r);
                 }
             }
         }
@@ -532,6 +535,18 @@ namespace VR160
             }
         }
 
+        /// <summary>
+        /// 周波数の無い行 (未使用のチャネル) は灰色
+        /// </summary>
+        private void Grid_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            GridVR160 grid = (GridVR160)sender;
+            if ("" == Convert.ToString(grid[CommonTool.GetColStart(grid), e.RowIndex].Value))
+            {
+                e.CellStyle.BackColor = Color.Gainsboro;
+            }
+        }
+
         private void Grid_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
             GridVR160 grid = (GridVR160)sender;
@@ -543,8 +558,7 @@ namespace VR160
         }
 
         /// <summary>
-        /// 行の書式を再設定。周波数列の値なら周波数の表記、合わないステップ、空のモード (バンドの既定) を整え、
-        /// 周波数の無い行は灰色にする
+        /// 行の書式を再設定。周波数列の値なら周波数の表記と合わないステップを整え、新しいチャネルの選択を既定にする
         /// </summary>
         public void CellFormat(GridVR160 grid, object value, int col, int row)
         {
@@ -563,17 +577,19 @@ namespace VR160
                 {
                     stepCell.Value = CommonTool.STEPS[step];
                 }
-                DataGridViewCell mode = dgvRow.Cells[ColumnOf(grid, COL_MODE)];
-                if (mode.Value == null)
+                // A row without a mode is a new channel: it takes the band's mode and the first of
+                // each other choice, as a new channel holds.
+                bool newRow = dgvRow.Cells[ColumnOf(grid, COL_MODE)].Value == null;
+                foreach (DataGridViewCell cell in dgvRow.Cells)
                 {
-                    mode.Value = CommonTool.OPERATING_MODES[FindBand(g, row, freq).Mode];
+                    string[] items = ComboItems(Kind(grid, cell.ColumnIndex));
+                    if (newRow && items != null && cell.Value == null)
+                    {
+                        cell.Value = items[(items == CommonTool.OPERATING_MODES) ? FindBand(g, row, freq).Mode : 0];
+                    }
                 }
                 int clearCol = ColumnOf(grid, COL_CLEAR);
                 if (-1 < clearCol) dgvRow.Cells[clearCol].Value = false;
-            }
-            if (g <= 2)
-            {
-                dgvRow.DefaultCellStyle.BackColor = ("" == Convert.ToString(dgvRow.Cells[freqCol].Value)) ? Color.Gainsboro : Color.Empty;
             }
         }
         #endregion
@@ -588,7 +604,6 @@ namespace VR160
             {
                 toRow.Cells[i].Value = fromRow.Cells[i].Value;
             }
-            CellFormat(grid, null, -1, toRow.Index);
         }
 
         /// <summary>
@@ -621,7 +636,6 @@ namespace VR160
                 for (int r = 0; r < values.Length; r++)
                 {
                     grid.Rows[r].SetValues(values[r]);
-                    CellFormat(grid, null, -1, r);
                 }
                 return;
             }
@@ -649,7 +663,8 @@ namespace VR160
         }
 
         /// <summary>
-        /// メモリファイルの保存: メモリイメージの後ろにコメント (種別2桁・CH3桁・長さ2桁・Shift-JIS) を付ける
+        /// メモリファイルの保存: メモリイメージの後ろにコメント (種別2桁・CH3桁・長さ2桁・Shift-JIS) を付ける。
+        /// ウインドウはファイル名になり、最近使ったファイルに加わる
         /// </summary>
         public void Save(string fileName)
         {
@@ -679,6 +694,11 @@ namespace VR160
             this.Text = Path.GetFileName(fileName);
             SAVE_POSITION = fileName;
             SAVED_BEAN = Current_Bean.Copy();
+            frm_Parent parent = this.MdiParent as frm_Parent;
+            if (parent != null)
+            {
+                parent.SetFileHistory(fileName);
+            }
         }
 
         /// <summary>
@@ -946,7 +966,6 @@ namespace VR160
             for (int i = 0; i < targets.Count; i++)
             {
                 grid.Rows[targets[i]].SetValues(values[i]);
-                CellFormat(grid, null, -1, targets[i]);
             }
         }
         #endregion
