@@ -26,7 +26,7 @@ namespace VR160 {
             this.components = new System.ComponentModel.Container();
             this.btn_Cancel = new System.Windows.Forms.Button();
             this.pgb_Comm = new System.Windows.Forms.ProgressBar();
-            this.spt_Comm = new System.IO.Ports.SerialPort(this.components);
+            this.spt_Comm = new VR160.PollingSerialPort(this.components);
             this.label1 = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
             this.lbl_Timeout = new System.Windows.Forms.Label();
@@ -118,7 +118,7 @@ namespace VR160 {
 
         private System.Windows.Forms.Button btn_Cancel;
         private System.Windows.Forms.ProgressBar pgb_Comm;
-        private System.IO.Ports.SerialPort spt_Comm;
+        private VR160.PollingSerialPort spt_Comm;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label lbl_Timeout;

@@ -41,7 +41,8 @@ namespace VR160.Tests
             });
         }
 
-        private static void Run(Action action, Func<Form, bool> handle)
+        /// <summary>Offers each open dialog to handle, which returns true when it answered one.</summary>
+        public static void Run(Action action, Func<Form, bool> handle)
         {
             Timer timer = new Timer();
             timer.Interval = 50;

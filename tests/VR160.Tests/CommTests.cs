@@ -1,0 +1,166 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace VR160.Tests
+{
+    /// <summary>
+    /// Receive and Send through frm_CommStart and frm_Comm against the stand-in radio (stubs/radio.py)
+    /// on a socat pty pair. The test process runs with stubs/ptyshim.so preloaded (.ci/run), so
+    /// SerialPort opens the pty.
+    /// </summary>
+    public class CommTests : IDisposable
+    {
+        private static readonly string Stubs = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../stubs"));
+        private readonly string dir = Path.Combine(Path.GetTempPath(), "vr160-comm-" + Guid.NewGuid().ToString("N"));
+        private readonly Process socat;
+        private readonly string savedPort = Properties.Settings.Default.Comport;
+
+        public CommTests()
+        {
+            Directory.CreateDirectory(dir);
+            socat = Process.Start("socat", "pty,raw,echo=0,link=" + Pc + " pty,raw,echo=0,link=" + Radio);
+            for (int i = 0; i < 50 && !(File.Exists(Pc) && File.Exists(Radio)); i++) Thread.Sleep(100);
+            Properties.Settings.Default.Comport = Pc;
+        }
+
+        public void Dispose()
+        {
+            Properties.Settings.Default.Comport = savedPort;
+            socat.Kill();
+            Directory.Delete(dir, true);
+        }
+
+        private string Pc { get { return Path.Combine(dir, "pc"); } }
+        private string Radio { get { return Path.Combine(dir, "radio"); } }
+
+        private Process StartRadio(string header, string mode, string file, string extra = "")
+        {
+            ProcessStartInfo info = new ProcessStartInfo("python3", string.Join(" ", Path.Combine(Stubs, "radio.py"), Radio, header, mode, file, extra));
+            info.UseShellExecute = false;
+            info.RedirectStandardOutput = true;
+            return Process.Start(info);
+        }
+
+        private static Button Button(Form form, string name)
+        {
+            return (Button)form.Controls.Find(name, true)[0];
+        }
+
+        /// <summary>
+        /// Presses OK in the start dialog; once frm_Comm shows what refuses the transfer, answers it
+        /// with answer (the Cancel button or a message box), then cancels the start dialog.
+        /// </summary>
+        private static string RunRefused(frm_CommStart start, Func<Form, bool> answer)
+        {
+            int step = 0;
+            string seen = null;
+            MessageBoxes.Run(() => start.ShowDialog(), form =>
+            {
+                if (form is frm_CommStart && step != 1)
+                {
+                    // Clicked from the dialog's own loop: OK opens frm_Comm, whose dialog the
+                    // timer must still reach.
+                    Button button = Button(form, (step++ == 0) ? "btn_Ok" : "btn_Cancel");
+                    form.BeginInvoke((Action)button.PerformClick);
+                    return true;
+                }
+                if (step == 1 && answer(form))
+                {
+                    seen = (form is frm_Comm) ? "label2" : form.Text;
+                    step = 2;
+                    return true;
+                }
+                return false;
+            });
+            return seen;
+        }
+
+        /// <summary>Runs the start dialog as the Comm menu does, pressing OK; returns its result.</summary>
+        private static DialogResult RunStart(frm_CommStart start)
+        {
+            DialogResult result = DialogResult.None;
+            MessageBoxes.Answer<frm_CommStart>(() => result = start.ShowDialog(), form =>
+            {
+                if (form.Controls.Find("btn_Ok", true)[0].Enabled)
+                {
+                    ((Button)form.Controls.Find("btn_Ok", true)[0]).PerformClick();
+                }
+            });
+            return result;
+        }
+
+        private string ImageFile(MemoryBean bean)
+        {
+            string path = Path.Combine(dir, "image.bin");
+            File.WriteAllBytes(path, new DataConvert(bean).SetMemoryData().ToArray());
+            return path;
+        }
+
+        [Fact]
+        public void ReceivedImageBecomesTheBeanItWasMadeFrom()
+        {
+            MemoryBean bean = ChannelWindowTests.OpenedBean();
+            Process radio = StartRadio(Properties.Resources.ComHeader, "send", ImageFile(bean));
+            frm_CommStart start = new frm_CommStart(0, new MemoryBean());
+            Assert.Equal(DialogResult.OK, RunStart(start));
+            Assert.True(radio.WaitForExit(5000));
+            Assert.False(bean.MemoryCh.Compare(start.Return_Bean.MemoryCh));
+            Assert.False(bean.SetMode.Compare(start.Return_Bean.SetMode));
+            Assert.Equal(new DataConvert(bean).SetMemoryData(), new DataConvert(start.Return_Bean).SetMemoryData());
+        }
+
+        [Fact]
+        public void SentImageIsTheWindowsMemory()
+        {
+            MemoryBean bean = ChannelWindowTests.OpenedBean();
+            string received = Path.Combine(dir, "received.bin");
+            Process radio = StartRadio(Properties.Resources.ComHeader, "receive", received);
+            Assert.Equal(DialogResult.OK, RunStart(new frm_CommStart(1, bean)));
+            Assert.True(radio.WaitForExit(15000));
+            Assert.Contains("checksum ok", radio.StandardOutput.ReadToEnd());
+            Assert.Equal(new DataConvert(bean).SetMemoryData(), File.ReadAllBytes(received).ToList());
+        }
+
+        [Fact]
+        public void AWrongHeaderIsAnsweredWithNackAndTheDialogWaits()
+        {
+            MemoryBean bean = ChannelWindowTests.OpenedBean();
+            Process radio = StartRadio("00" + Properties.Resources.ComHeader.Substring(2), "send", ImageFile(bean));
+            frm_CommStart start = new frm_CommStart(0, bean);
+            string seen = RunRefused(start, form =>
+            {
+                if (!(form is frm_Comm) || !form.Controls.Find("label2", true)[0].Visible) return false;
+                Button(form, "btn_Cancel").PerformClick();
+                return true;
+            });
+            radio.Kill();
+            Assert.Equal("label2", seen);
+            Assert.Contains("NACK", radio.StandardOutput.ReadToEnd());
+            Assert.Same(bean, start.Return_Bean);
+        }
+
+        [Fact]
+        public void AWrongChecksumIsRefused()
+        {
+            MemoryBean bean = ChannelWindowTests.OpenedBean();
+            Process radio = StartRadio(Properties.Resources.ComHeader, "send", ImageFile(bean), "--bad-sum");
+            frm_CommStart start = new frm_CommStart(0, bean);
+            string text = null;
+            RunRefused(start, form =>
+            {
+                if (form.GetType().Name != "MessageBoxForm") return false;
+                text = (string)form.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
+                form.DialogResult = DialogResult.OK;
+                return true;
+            });
+            Assert.True(radio.WaitForExit(5000));
+            Assert.Equal("チェックサムエラーです。", text);
+            Assert.Same(bean, start.Return_Bean);
+        }
+    }
+}
