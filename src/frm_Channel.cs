@@ -614,11 +614,7 @@ namespace VR160
             object[][] values = new object[grid.RowCount][];
             for (int r = 0; r < grid.RowCount; r++)
             {
-                values[r] = new object[grid.ColumnCount];
-                for (int c = 0; c < grid.ColumnCount; c++)
-                {
-                    values[r][c] = grid[c, r].Value;
-                }
+                values[r] = RowCells(grid, r);
             }
             UndoGrid.Add(new KeyValuePair<GridVR160, object[][]>(grid, values));
         }
