@@ -478,7 +478,7 @@ namespace VR160
         #endregion
 
         #region セル編集
-        private int Kind(DataGridView grid, int col)
+        private static int Kind(DataGridView grid, int col)
         {
             return (0 <= col) ? (int)grid.Columns[col].Tag : 0;
         }
