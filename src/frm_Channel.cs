@@ -254,21 +254,21 @@ namespace VR160
         /// </summary>
         private object[] RowValues(int g, int r)
         {
+            VFOMEMORYCH_FORMAT ch = Channel(g, r);
+            CHMEMORY_DIR dir = Dir(g, r);
             object[] values = new object[COLUMNS[g].Length];
             for (int c = 0; c < values.Length; c++)
             {
-                values[c] = GetValue(g, r, COLUMNS[g][c]);
+                values[c] = GetValue(g, r, COLUMNS[g][c], ch, dir);
             }
             return values;
         }
 
         /// <summary>
-        /// メモリからセルの表示値を取得。メモリ・スキップ・PMSの未書込みCHは空欄
+        /// メモリからセルの表示値を取得 (ch, dir は行のチャネルとディレクトリ)。メモリ・スキップ・PMSの未書込みCHは空欄
         /// </summary>
-        private object GetValue(int g, int r, int kind)
+        private object GetValue(int g, int r, int kind, VFOMEMORYCH_FORMAT ch, CHMEMORY_DIR dir)
         {
-            VFOMEMORYCH_FORMAT ch = Channel(g, r);
-            CHMEMORY_DIR dir = Dir(g, r);
             bool blank = g <= 2 && dir.Memory_Write == 0;
             switch (kind)
             {

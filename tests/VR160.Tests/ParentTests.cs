@@ -28,11 +28,6 @@ namespace VR160.Tests
             }
         }
 
-        private static T Find<T>(Form form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true)[0];
-        }
-
         /// <summary>The blank window at start, opened as a memory read from a file.</summary>
         private static frm_Channel Window(frm_Parent parent)
         {
@@ -95,8 +90,8 @@ namespace VR160.Tests
                 grid.CurrentCell = grid[1, 0];
                 MessageBoxes.Answer<frm_Find>(() => Click(parent, "mitm_Find"), find =>
                 {
-                    Find<TextBox>(find, "txt_FindValue").Text = "5";
-                    Find<Button>(find, "btn_Ok").PerformClick();
+                    SetModeTests.Find<TextBox>(find, "txt_FindValue").Text = "5";
+                    SetModeTests.Find<Button>(find, "btn_Ok").PerformClick();
                 });
                 Assert.Equal(0, grid.CurrentCell.RowIndex);
                 Tick();
@@ -107,8 +102,8 @@ namespace VR160.Tests
 
                 MessageBoxes.Answer<frm_GoChannel>(() => Click(parent, "mitm_Goto"), go =>
                 {
-                    Find<NumericUpDown>(go, "udn_Channel").Value = 120;
-                    Find<Button>(go, "btn_Ok").PerformClick();
+                    SetModeTests.Find<NumericUpDown>(go, "udn_Channel").Value = 120;
+                    SetModeTests.Find<Button>(go, "btn_Ok").PerformClick();
                 });
                 Assert.Equal(119, grid.CurrentCell.RowIndex);
             }
@@ -122,10 +117,10 @@ namespace VR160.Tests
                 frm_Channel window = (frm_Channel)parent.ActiveMdiChild;
                 MessageBoxes.Answer<frm_SetMode>(() => Click(parent, "mitm_Setting"), setMode =>
                 {
-                    Find<NumericUpDown>(setMode, "Apo").Value = 2;
-                    Find<NumericUpDown>(setMode, "udn_DcsRv").Value = 1;
-                    Find<NumericUpDown>(setMode, "udn_SpVol").Value = 20;
-                    Find<Button>(setMode, "btn_Ok").PerformClick();
+                    SetModeTests.Find<NumericUpDown>(setMode, "Apo").Value = 2;
+                    SetModeTests.Find<NumericUpDown>(setMode, "udn_DcsRv").Value = 1;
+                    SetModeTests.Find<NumericUpDown>(setMode, "udn_SpVol").Value = 20;
+                    SetModeTests.Find<Button>(setMode, "btn_Ok").PerformClick();
                 });
                 Assert.Equal(2, window.Current_Bean.SetMode.Apo);
                 Assert.Equal(20, window.Current_Bean.OprArea.Common.Sp_Vol);
@@ -133,8 +128,8 @@ namespace VR160.Tests
 
                 MessageBoxes.Answer<frm_SetMode>(() => Click(parent, "mitm_Setting"), setMode =>
                 {
-                    Find<NumericUpDown>(setMode, "Apo").Value = 9;
-                    Find<Button>(setMode, "btn_Cancel").PerformClick();
+                    SetModeTests.Find<NumericUpDown>(setMode, "Apo").Value = 9;
+                    SetModeTests.Find<Button>(setMode, "btn_Cancel").PerformClick();
                 });
                 Assert.Equal(2, window.Current_Bean.SetMode.Apo);
             }

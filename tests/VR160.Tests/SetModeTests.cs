@@ -5,7 +5,7 @@ namespace VR160.Tests
 {
     public class SetModeTests
     {
-        private static T Find<T>(Form form, string name) where T : Control
+        internal static T Find<T>(Form form, string name) where T : Control
         {
             return (T)form.Controls.Find(name, true)[0];
         }
