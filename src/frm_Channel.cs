@@ -550,6 +550,7 @@ namespace VR160
         private void Grid_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
             GridVR160 grid = (GridVR160)sender;
+            if (e.Control == null) return;
             e.Control.KeyPress -= new KeyPressEventHandler(CellVR1600.SetKeyPressFloat);
             if (COL_FREQ == Kind(grid, grid.CurrentCell.ColumnIndex))
             {

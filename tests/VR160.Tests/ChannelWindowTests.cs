@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -109,6 +110,20 @@ namespace VR160.Tests
             }
         }
     
+        [Fact]
+        public void EditingControlShowingWithoutAControlDoesNotThrow()
+        {
+            // Mono's grid raises it so when a combo cell is double-clicked.
+            using (frm_Channel form = new frm_Channel())
+            {
+                form.Show();
+                GridVR160 grid = form.dgv_Popular;
+                grid.CurrentCell = grid[2, 2];
+                typeof(DataGridView).GetMethod("OnEditingControlShowing", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(grid, new object[] { new DataGridViewEditingControlShowingEventArgs(null, new DataGridViewCellStyle()) });
+            }
+        }
+
         [Fact]
         public void ChangeRowCopiesAChannelAndUndoRestoresEachGrid()
         {
