@@ -52,10 +52,11 @@ namespace VR160.Tests
         }
 
         /// <summary>
-        /// Presses OK in the start dialog; once frm_Comm shows what refuses the transfer, answers it
-        /// with answer (the Cancel button or a message box), then cancels the start dialog.
+        /// Presses OK in the start dialog and calls shown while frm_Comm shows; once frm_Comm shows
+        /// what refuses the transfer, answers it with answer (the Cancel button or a message box),
+        /// then cancels the start dialog.
         /// </summary>
-        private static string RunRefused(frm_CommStart start, Func<Form, bool> answer)
+        private static string RunRefused(frm_CommStart start, Action shown, Func<Form, bool> answer)
         {
             int step = 0;
             string seen = null;
@@ -69,6 +70,7 @@ namespace VR160.Tests
                     form.BeginInvoke((Action)button.PerformClick);
                     return true;
                 }
+                if (form is frm_Comm) shown();
                 if (step == 1 && answer(form))
                 {
                     seen = (form is frm_Comm) ? "label2" : form.Text;
@@ -80,16 +82,22 @@ namespace VR160.Tests
             return seen;
         }
 
-        /// <summary>Runs the start dialog as the Comm menu does, pressing OK; returns its result.</summary>
-        private static DialogResult RunStart(frm_CommStart start)
+        /// <summary>
+        /// Runs the start dialog as the Comm menu does, pressing OK and calling shown while frm_Comm
+        /// shows; returns its result.
+        /// </summary>
+        private static DialogResult RunStart(frm_CommStart start, Action shown = null)
         {
             DialogResult result = DialogResult.None;
-            MessageBoxes.Answer<frm_CommStart>(() => result = start.ShowDialog(), form =>
+            bool pressed = false;
+            MessageBoxes.Run(() => result = start.ShowDialog(), form =>
             {
-                if (form.Controls.Find("btn_Ok", true)[0].Enabled)
-                {
-                    ((Button)form.Controls.Find("btn_Ok", true)[0]).PerformClick();
-                }
+                if (form is frm_Comm && shown != null) shown();
+                if (!(form is frm_CommStart) || pressed) return false;
+                // Clicked from the dialog's own loop, so the timer still reaches frm_Comm.
+                pressed = true;
+                form.BeginInvoke((Action)Button(form, "btn_Ok").PerformClick);
+                return true;
             });
             return result;
         }
@@ -105,9 +113,9 @@ namespace VR160.Tests
         public void ReceivedImageBecomesTheBeanItWasMadeFrom()
         {
             MemoryBean bean = ChannelWindowTests.OpenedBean();
-            Process radio = StartRadio(Properties.Resources.ComHeader, "send", ImageFile(bean));
+            Process radio = null;
             frm_CommStart start = new frm_CommStart(0, new MemoryBean());
-            Assert.Equal(DialogResult.OK, RunStart(start));
+            Assert.Equal(DialogResult.OK, RunStart(start, () => radio = radio ?? StartRadio(Properties.Resources.ComHeader, "send", ImageFile(bean))));
             Assert.True(radio.WaitForExit(5000));
             Assert.False(bean.MemoryCh.Compare(start.Return_Bean.MemoryCh));
             Assert.False(bean.SetMode.Compare(start.Return_Bean.SetMode));
@@ -130,17 +138,20 @@ namespace VR160.Tests
         public void AWrongHeaderIsAnsweredWithNackAndTheDialogWaits()
         {
             MemoryBean bean = ChannelWindowTests.OpenedBean();
-            Process radio = StartRadio("00" + Properties.Resources.ComHeader.Substring(2), "send", ImageFile(bean));
+            Process radio = null;
+            string heard = null;
             frm_CommStart start = new frm_CommStart(0, bean);
-            string seen = RunRefused(start, form =>
+            string seen = RunRefused(start, () => radio = radio ?? StartRadio("00" + Properties.Resources.ComHeader.Substring(2), "send", ImageFile(bean)), form =>
             {
                 if (!(form is frm_Comm) || !form.Controls.Find("label2", true)[0].Visible) return false;
+                // frm_Comm shows label2 before it writes the NACK: the radio's first answer line.
+                heard = radio.StandardOutput.ReadLine();
                 Button(form, "btn_Cancel").PerformClick();
                 return true;
             });
             radio.Kill();
             Assert.Equal("label2", seen);
-            Assert.Contains("NACK", radio.StandardOutput.ReadToEnd());
+            Assert.Equal("NACK", heard);
             Assert.Same(bean, start.Return_Bean);
         }
 
@@ -148,10 +159,10 @@ namespace VR160.Tests
         public void AWrongChecksumIsRefused()
         {
             MemoryBean bean = ChannelWindowTests.OpenedBean();
-            Process radio = StartRadio(Properties.Resources.ComHeader, "send", ImageFile(bean), "--bad-sum");
+            Process radio = null;
             frm_CommStart start = new frm_CommStart(0, bean);
             string text = null;
-            RunRefused(start, form =>
+            RunRefused(start, () => radio = radio ?? StartRadio(Properties.Resources.ComHeader, "send", ImageFile(bean), "--bad-sum"), form =>
             {
                 if (form.GetType().Name != "MessageBoxForm") return false;
                 text = (string)form.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
