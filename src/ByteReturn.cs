@@ -122,11 +122,11 @@ namespace VR160
         public static int GetInt2Byte(List<byte> srcByte, MEMORYINDEX targetArea)
         {
             // Uses the first two bytes only, first byte high: 0x12 0x34 gives 0x1234 = 4660. The
-            // result stays within 0..65535.
+            // result stays within 0..65535. A one-byte field is read as it is: 0x05 gives 5.
             List<byte> byteArea = srcByte.GetRange(targetArea.StartAddress, targetArea.Count);
             byte[] desByte = new byte[4];
             byteArea.CopyTo(desByte);
-            if (BitConverter.IsLittleEndian)
+            if (BitConverter.IsLittleEndian && 1 < targetArea.Count)
             {
                 Array.Reverse(desByte);
                 byte[] fourByteArray = { desByte[2], desByte[3], 0x00, 0x00 };
@@ -167,9 +167,9 @@ namespace VR160
         public static void SetInt2Byte(List<byte> srcByte, int setInt, MEMORYINDEX targetArea)
         {
             // Writes the low 16 bits high byte first, mirroring GetInt2Byte: 4660 with Count 2
-            // writes 0x12 0x34. Any further bytes get 0x00.
+            // writes 0x12 0x34. Any further bytes get 0x00. A one-byte field gets the low byte.
             byte[] desByte = BitConverter.GetBytes(setInt);
-            if (BitConverter.IsLittleEndian)
+            if (BitConverter.IsLittleEndian && 1 < targetArea.Count)
             {
                 Array.Reverse(desByte);
                 byte[] fourByteArray = { desByte[2], desByte[3], 0x00, 0x00 };
@@ -247,8 +247,8 @@ namespace VR160
             int oldValue = BitConverter.ToInt32(newByteList.ToArray(), 0);
             string oldString = System.Convert.ToString(oldValue, 2);
             int stringDigit = 8;
-            // Fields wider than 8 bits are worked on as 16 binary digits, narrower ones as 8.
-            if (8 < targetArea.CountBit)
+            // Two-byte areas are worked on as 16 binary digits, one-byte areas as 8.
+            if (8 < targetArea.CountBit || 1 < targetArea.Count)
             {
                 stringDigit = 16;
             }

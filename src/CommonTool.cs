@@ -1055,7 +1055,7 @@ namespace VR160
             ,"7.405"
             ,"9.785"
             ,"11.685"
-            ,"6135"
+            ,"6.135"
             ,"7.275"
             ,"9.570"
             ,"13.670"
@@ -2653,13 +2653,14 @@ namespace VR160
             }
             // Example: 118.00833 gives fixComCode 0 and lower digits 0833, which snaps to 833, so
             // fqValue is 833. For 118.199 the lower digits 9900 snap to 10000, fqValue is 10000 +
-            // 10000 = 20000, and the result is 118.200.
+            // 10000 = 20000, and the result is 118.200. For 118.999 fqValue is 100000 and the
+            // result is 119.000.
             int fqValue = fixComCode + fixComputeElement[resultIndex];
             dblstr = checkVal.ToString("0.00000");
-            // Replaces the last five digits of the formatted input with the snapped value. This
-            // assumes fqValue fits in five digits.
-            dblstr = dblstr.Substring(0, dblstr.Length - 5) + fqValue.ToString("00000");
-            realDealVal = System.Convert.ToDouble(dblstr);
+            // Clears the last five digits of the formatted input and adds the snapped value, so
+            // 100000 carries into the MHz digits.
+            dblstr = dblstr.Substring(0, dblstr.Length - 5) + "00000";
+            realDealVal = System.Convert.ToDouble(dblstr) + fqValue / 100000.0;
             dblstr = realDealVal.ToString("0000.00000");
             return dblstr;
         }

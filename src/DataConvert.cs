@@ -242,7 +242,7 @@ namespace VR160
 
             //チェックサムの計算
             int checkSum = 0;
-            for (int i = 0; i < (list.Count - 2); i++)
+            for (int i = 0; i < (list.Count - 1); i++)
             {
                 checkSum = (checkSum + list[i]) & 0xFF;
             }

@@ -399,7 +399,7 @@ namespace VR160
     // OPRﾌｪｲｽｴﾘｱ
     public class OPR_AREA_MAP
     {
-        public static MEMORYINDEX RSV = new MEMORYINDEX(0x0, 0x2, 7, 0);
+        public static MEMORYINDEX RSV = new MEMORYINDEX(0x0, 0x1, 7, 0);
         public static MEMORYINDEX MAIN_TRXINFO = new MEMORYINDEX(0x2, 0x3f, 7, 0);
         public static MEMORYINDEX RADIO_TRXINFO = new MEMORYINDEX(0x40, 0x7D, 7, 0);
         public static MEMORYINDEX RADIO_BACKUP = new MEMORYINDEX(0x7E, 0x8B, 7, 0);

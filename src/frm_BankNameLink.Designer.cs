@@ -77,7 +77,7 @@ namespace VR160 {
             this.dgv_BankLink.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.CellSelect;
             this.dgv_BankLink.Size = new System.Drawing.Size(288, 425);
             this.dgv_BankLink.TabIndex = 0;
-            this.dgv_BankLink.CellValidating += new System.Windows.Forms.DataGridViewCellValidatingEventHandler(this.dgv_BankLink_CellValidating);
+            this.dgv_BankLink.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgv_BankLink_CellEndEdit);
             this.dgv_BankLink.CurrentCellDirtyStateChanged += new System.EventHandler(this.dgv_BankLink_CurrentCellDirtyStateChanged);
             this.dgv_BankLink.CellEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgv_Banklink_CellEnter);
             // 

@@ -88,11 +88,11 @@ namespace VR160 {
             if (e.ColumnIndex == 0) { dgv.ImeMode = ImeMode.Katakana; }
         }//end_function
 
-        private void dgv_BankLink_CellValidating(object sender, DataGridViewCellValidatingEventArgs e) {
+        private void dgv_BankLink_CellEndEdit(object sender, DataGridViewCellEventArgs e) {
             DataGridViewCell cell = dgv_BankLink.CurrentCell;
             // バンク名の場合
             if (cell.ColumnIndex == 0) {
-                // Name cells are passed through ConvertTool.CutEnableString before the edit is
+                // Name cells are passed through ConvertTool.CutEnableString once the edit is
                 // committed.
                 cell.Value = ConvertTool.CutEnableString((String)cell.FormattedValue);
             }//end_if

@@ -170,8 +170,9 @@ namespace VR160 {
                 System.Threading.Thread.Sleep(70);          // データ送信後、70msec待つ
                 spt_Comm.DiscardInBuffer();
             } catch (Exception e) {
-                // Write failures are only logged, and the caller goes on as if the data was sent.
+                // A failed write is logged and ends the transfer as cancelled.
                 Console.WriteLine(e.Message);
+                isCansel = true;
             }// end_try
 
         }// end_function
@@ -378,7 +379,7 @@ namespace VR160 {
                 this.DialogResult = DialogResult.Cancel;
             }// end_if
 
-            if (CALL_MODE == RECV_MODE) {
+            if (CALL_MODE == RECV_MODE && !isCansel) {
                 byte[] CheckSum = GetCheckSum();
                 // 32577 is RECV_MAX - 1, the last byte received.
                 if (CheckSum[0] != RCV_BUFFERS[32577]) {
@@ -422,8 +423,12 @@ namespace VR160 {
 
         private void frm_Comm_FormClosing(object sender, FormClosingEventArgs e) {
             if (spt_Comm.IsOpen) {
-                spt_Comm.DiscardOutBuffer();            // 送信バッファのクリア
-                spt_Comm.DiscardInBuffer();
+                try {
+                    spt_Comm.DiscardOutBuffer();            // 送信バッファのクリア
+                    spt_Comm.DiscardInBuffer();
+                } catch (System.IO.IOException) {
+                    // The device is gone, so there is nothing left to discard.
+                }
             }
             spt_Comm.Close();
             if (Tim_Timeout != null) {

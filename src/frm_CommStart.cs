@@ -99,6 +99,7 @@ namespace VR160
             }
 
             DialogResult ret = f.ShowDialog(this);
+            f.Dispose();
 
             // On any result other than OK this dialog stays open and Return_Bean is left
             // unchanged.

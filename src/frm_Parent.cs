@@ -814,6 +814,7 @@ namespace VR160
             // CopyRow buffers only the current row. ClearChannel then empties the selected rows,
             // or the current row when none is selected.
             this.CopyRow();
+            this.GridSnapShot(this.GetWrkGrid());
             this.ClearChannel(this.GetWrkGrid());
         }
 
@@ -1096,14 +1097,16 @@ namespace VR160
             frm_Channel wrkForm;
             this.GetWorkForm(out wrkForm);
             //
-            for (int i = 0; i < wrkGrid.SelectedRows.Count; i++)
+            // From the bottom up, so the rows still to delete have not moved yet.
+            for (int i = wrkGrid.RowCount - 1; i >= 0; i--)
             {
-                DataGridViewRow selectRow = wrkGrid.SelectedRows[i];
+                DataGridViewRow selectRow = wrkGrid.Rows[i];
+                if (!selectRow.Selected) continue;
                 // 選択された行
                 if (selectRow.Index + 1 == wrkGrid.RowCount)
                 {
-                    ClearChannel(wrkGrid);
-                    return;
+                    this.ClearRow(selectRow, startCol, clearCol);
+                    continue;
                 }
                 // Each step passes rows u and u+1 to ChangeRow and then clears row u+1. After the
                 // pass, the last row of the grid is always blank.

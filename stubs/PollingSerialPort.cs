@@ -48,6 +48,10 @@ namespace VR160
             {
                 // The port was closed under the reader.
             }
+            catch (System.IO.IOException)
+            {
+                // The device went away under the reader.
+            }
         }
     }
 }

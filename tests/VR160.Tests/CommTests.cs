@@ -31,7 +31,7 @@ namespace VR160.Tests
         public void Dispose()
         {
             Properties.Settings.Default.Comport = savedPort;
-            socat.Kill();
+            if (!socat.HasExited) socat.Kill();
             Directory.Delete(dir, true);
         }
 
@@ -132,6 +132,21 @@ namespace VR160.Tests
             Assert.True(radio.WaitForExit(15000));
             Assert.Contains("checksum ok", radio.StandardOutput.ReadToEnd());
             Assert.Equal(new DataConvert(bean).SetMemoryData(), File.ReadAllBytes(received).ToList());
+        }
+
+        [Fact]
+        public void ASendThatLosesTheRadioEndsAsCancelled()
+        {
+            Process radio = StartRadio(Properties.Resources.ComHeader, "receive", Path.Combine(dir, "received.bin"));
+            frm_CommStart start = new frm_CommStart(1, ChannelWindowTests.OpenedBean());
+            string seen = RunRefused(start, () =>
+            {
+                // The cable is pulled once the image is on its way, so every later write fails.
+                ProgressBar progress = (ProgressBar)Application.OpenForms.OfType<frm_Comm>().First().Controls.Find("pgb_Comm", true)[0];
+                if (0 < progress.Value && !socat.HasExited) socat.Kill();
+            }, form => form is frm_CommStart && !Application.OpenForms.OfType<frm_Comm>().Any());
+            if (!radio.HasExited) radio.Kill();
+            Assert.Equal(start.Text, seen);
         }
 
         [Fact]

@@ -70,8 +70,12 @@ namespace VR160.Tests
         public void ImageReadsBackIntoAnEqualBeanWithValuesInPlace()
         {
             MemoryBean bean = SampleBean();
+            bean.OprArea.Common.Set_Mode = 1;
             List<byte> image = new DataConvert(bean).SetMemoryData();
             Assert.Equal(32576, image.Count);
+            // The operating area ends with the sum of all its bytes before that last one.
+            List<byte> opr = image.GetRange(AREA_MAP.AREAMAP_OPRAREA.StartAddress - 192, AREA_MAP.AREAMAP_OPRAREA.Count);
+            Assert.Equal(opr.Take(opr.Count - 1).Sum(b => b) & 0xFF, opr.Last());
 
             MemoryBean read = Read(image);
 
@@ -130,6 +134,7 @@ namespace VR160.Tests
 
         [Theory]
         [InlineData(3, 7, "テスト局")]
+        [InlineData(7, 3, "特定")]
         [InlineData(1, 999, "abc")]
         [InlineData(13, 272, "ＦＭ")]
         public void CommentRecordAfterTheImageLandsInItsChannel(int kind, int ch, string text)
@@ -141,7 +146,7 @@ namespace VR160.Tests
 
             MemoryBean read = Read(file);
 
-            CHMEMORY_DIR[][] dirs = { null, read.MemoryChDir.Mr_Dir, null, read.MemoryChDir.Tv_Dir };
+            CHMEMORY_DIR[][] dirs = { null, read.MemoryChDir.Mr_Dir, null, read.MemoryChDir.Tv_Dir, null, null, null, read.MemoryChDir.Special_Dir };
             CHMEMORY_DIR target = kind == 13 ? read.MemoryChDir.Radio_Dir[ch] : dirs[kind][ch];
             Assert.Equal(text, target.ShowText);
         }
@@ -165,6 +170,13 @@ namespace VR160.Tests
             Assert.Equal(new byte[] { 0xFF, 0xFF }, bank.ToArray());
             ByteReturn.SetInt_Bit(bank, 0, MEMORYBANKCH_NO_MAP.CH_NO);
             Assert.Equal(0x1F, ByteReturn.GetInt_Bit(bank, MEMORYBANKCH_NO_MAP.BANK_CH));
+
+            // A narrow field in a two-byte area: bits 11..8 are the low half of the first byte.
+            List<byte> pair = new List<byte> { 0xA5, 0x5A };
+            ByteReturn.SetInt_Bit(pair, 0, new MEMORYINDEX(0x0, 0x1, 11, 8));
+            Assert.Equal(new byte[] { 0xA0, 0x5A }, pair.ToArray());
+            // The two-byte reader takes a one-byte field as it is.
+            Assert.Equal(5, ByteReturn.GetInt2Byte(new List<byte> { 0x05 }, new MEMORYINDEX(0x0, 0x0, 7, 0)));
         }
     }
 }

@@ -81,6 +81,36 @@ namespace VR160.Tests
         }
 
         [Fact]
+        public void DeleteTakesOutEachSelectedRowAndCutIsUndoneToo()
+        {
+            using (frm_Parent parent = Start())
+            {
+                frm_Channel window = Window(parent);
+                GridVR160 grid = window.dgv_Popular;
+                grid.Rows[899].SetValues(grid.Rows[0].Cells.Cast<DataGridViewCell>().Select(c => c.Value).ToArray());
+                object[][] before = Cells(grid);
+                System.Func<string[]> frequencies = () => grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value as string).Where(v => !string.IsNullOrEmpty(v)).ToArray();
+                grid.CurrentCell = grid[1, 2];
+                grid.ClearSelection();
+                foreach (int row in new[] { 899, 5, 2 }) grid.Rows[row].Selected = true;
+                Click(parent, "mitm_Delete");
+                Assert.Equal(new[] { "145.675" }, frequencies());
+                Tick();
+                Click(parent, "mitm_Undo");
+                Assert.Equal(before, Cells(grid));
+
+                grid.CurrentCell = grid[1, 5];
+                grid.ClearSelection();
+                Tick();
+                Click(parent, "mitm_Cut");
+                Assert.Equal(new[] { "145.675", "145.675" }, frequencies());
+                Tick();
+                Click(parent, "mitm_Undo");
+                Assert.Equal(before, Cells(grid));
+            }
+        }
+
+        [Fact]
         public void FindThenFindNextWalksTheHitsAndGoToMovesTheRow()
         {
             using (frm_Parent parent = Start())

@@ -67,5 +67,27 @@ namespace VR160.Tests
                 Assert.Equal(new[] { 1, 2, 3, 4 }, bean.SetMode.Pswd);
             }
         }
+
+        [Fact]
+        public void BankNamesKeepOnlyWhatTheRadioShowsAndOkStoresThemWithTheLinks()
+        {
+            MemoryBean bean = ChannelWindowTests.OpenedBean();
+            using (frm_BankNameLink form = new frm_BankNameLink(bean))
+            {
+                form.Show();
+                DataGridView grid = Find<DataGridView>(form, "dgv_BankLink");
+                Assert.Equal("ＡＩＲ", grid[0, 3].Value);
+                grid.CurrentCell = grid[0, 0];
+                grid.EditingControl.Text = "ＡxＢ";
+                grid.CurrentCell = grid[0, 1];
+                Assert.Equal("ＡＢ", grid[0, 0].Value);
+                grid[1, 0].Value = true;
+                Find<Button>(form, "btn_Ok").PerformClick();
+
+                Assert.Equal("ＡＢ", ConvertTool.GetString(bean.TvMemoryAN.BankName_An[0].AN));
+                Assert.Equal(1, bean.SetMode.BankLink_Set[0]);
+                Assert.Equal(1, bean.SetMode.BankLink_Set[23]);
+            }
+        }
     }
 }
