@@ -811,11 +811,10 @@ namespace VR160
 
         private void RowCut(object sender, EventArgs e)
         {
-            // CopyRow buffers only the current row. ClearChannel then empties the selected rows,
-            // or the current row when none is selected.
+            // CopyRow buffers only the current row. The Clear command then takes the undo snapshot
+            // and empties the selected rows, or the current row when none is selected.
             this.CopyRow();
-            this.GridSnapShot(this.GetWrkGrid());
-            this.ClearChannel(this.GetWrkGrid());
+            this.mitm_Clear_Click(sender, e);
         }
 
         //--------------------------------------------------------

@@ -46,11 +46,6 @@ namespace VR160.Tests
             return Process.Start(info);
         }
 
-        private static Button Button(Form form, string name)
-        {
-            return (Button)form.Controls.Find(name, true)[0];
-        }
-
         /// <summary>
         /// Presses OK in the start dialog and calls shown while frm_Comm shows; once frm_Comm shows
         /// what refuses the transfer, answers it with answer (the Cancel button or a message box),
@@ -66,7 +61,7 @@ namespace VR160.Tests
                 {
                     // Clicked from the dialog's own loop: OK opens frm_Comm, whose dialog the
                     // timer must still reach.
-                    Button button = Button(form, (step++ == 0) ? "btn_Ok" : "btn_Cancel");
+                    Button button = SetModeTests.Find<Button>(form, (step++ == 0) ? "btn_Ok" : "btn_Cancel");
                     form.BeginInvoke((Action)button.PerformClick);
                     return true;
                 }
@@ -96,7 +91,7 @@ namespace VR160.Tests
                 if (!(form is frm_CommStart) || pressed) return false;
                 // Clicked from the dialog's own loop, so the timer still reaches frm_Comm.
                 pressed = true;
-                form.BeginInvoke((Action)Button(form, "btn_Ok").PerformClick);
+                form.BeginInvoke((Action)SetModeTests.Find<Button>(form, "btn_Ok").PerformClick);
                 return true;
             });
             return result;
@@ -142,7 +137,7 @@ namespace VR160.Tests
             string seen = RunRefused(start, () =>
             {
                 // The cable is pulled once the image is on its way, so every later write fails.
-                ProgressBar progress = (ProgressBar)Application.OpenForms.OfType<frm_Comm>().First().Controls.Find("pgb_Comm", true)[0];
+                ProgressBar progress = SetModeTests.Find<ProgressBar>(Application.OpenForms.OfType<frm_Comm>().First(), "pgb_Comm");
                 if (0 < progress.Value && !socat.HasExited) socat.Kill();
             }, form => form is frm_CommStart && !Application.OpenForms.OfType<frm_Comm>().Any());
             if (!radio.HasExited) radio.Kill();
@@ -158,10 +153,10 @@ namespace VR160.Tests
             frm_CommStart start = new frm_CommStart(0, bean);
             string seen = RunRefused(start, () => radio = radio ?? StartRadio("00" + Properties.Resources.ComHeader.Substring(2), "send", ImageFile(bean)), form =>
             {
-                if (!(form is frm_Comm) || !form.Controls.Find("label2", true)[0].Visible) return false;
+                if (!(form is frm_Comm) || !SetModeTests.Find<Label>(form, "label2").Visible) return false;
                 // frm_Comm shows label2 before it writes the NACK: the radio's first answer line.
                 heard = radio.StandardOutput.ReadLine();
-                Button(form, "btn_Cancel").PerformClick();
+                SetModeTests.Find<Button>(form, "btn_Cancel").PerformClick();
                 return true;
             });
             radio.Kill();
