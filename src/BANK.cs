@@ -23,13 +23,13 @@ namespace VR160
         /// <summary>
         /// True means Ch or Ch_no differs.
         /// </summary>
-        internal bool Compare(BANK bANK)
+        internal bool Compare(BANK bank)
         {
-            if (bANK.Ch != this.Ch)
+            if (bank.Ch != this.Ch)
             {
                 return true;
             }
-            if (bANK.Ch_no != this.Ch_no)
+            if (bank.Ch_no != this.Ch_no)
             {
                 return true;
             }

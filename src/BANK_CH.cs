@@ -28,11 +28,11 @@ namespace VR160
         /// <summary>
         /// True on the first differing entry.
         /// </summary>
-        internal bool Compare(BANK_CH bANK_CH)
+        internal bool Compare(BANK_CH bankCh)
         {
             for (int i = 0; i < BankCHs.Length; i++)
             {
-                if (BankCHs[i].Compare(bANK_CH.BankCHs[i]))
+                if (BankCHs[i].Compare(bankCh.BankCHs[i]))
                 {
                     return true;
                 }

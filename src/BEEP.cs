@@ -38,15 +38,15 @@ namespace VR160
         /// True means a difference was found: the first mismatching Beep or Timer in any of the 64
         /// slots ends the scan.
         /// </summary>
-        internal bool Compare(BEEP bEEP)
+        internal bool Compare(BEEP beep)
         {
             for (int i = 0; i < Offset.Length; i++)
             {
-                if (Offset[i].Beep != bEEP.Offset[i].Beep)
+                if (Offset[i].Beep != beep.Offset[i].Beep)
                 {
                     return true;
                 }
-                if (Offset[i].Timer != bEEP.Offset[i].Timer)
+                if (Offset[i].Timer != beep.Offset[i].Timer)
                 {
                     return true;
                 }

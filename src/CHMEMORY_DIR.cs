@@ -30,25 +30,25 @@ namespace VR160
         /// <summary>
         /// True when a flag or the comment differs.
         /// </summary>
-        internal bool Compare(CHMEMORY_DIR cHMEMORY_DIR)
+        internal bool Compare(CHMEMORY_DIR chDir)
         {
-            if (cHMEMORY_DIR.Memory_Write != this.Memory_Write)
+            if (chDir.Memory_Write != this.Memory_Write)
             {
                 return true;
             }
-            if (cHMEMORY_DIR.Memory_Use != this.Memory_Use)
+            if (chDir.Memory_Use != this.Memory_Use)
             {
                 return true;
             }
-            if (cHMEMORY_DIR.memory_Skip != this.memory_Skip)
+            if (chDir.memory_Skip != this.memory_Skip)
             {
                 return true;
             }
-            if (cHMEMORY_DIR.Memory_Pref != this.Memory_Pref)
+            if (chDir.Memory_Pref != this.Memory_Pref)
             {
                 return true;
             }
-            if (!string.Equals(cHMEMORY_DIR.ShowText, this.ShowText))
+            if (!string.Equals(chDir.ShowText, this.ShowText))
             {
                 return true;
             }

@@ -104,14 +104,14 @@ namespace VR160
 		public int Hp_Vol = 10;
 		//====================================================================================
 		// 【機能】    COMMON==比較（引数と自身）
-		// 【引数】    cOMMON  比較対象
+		// 【引数】    common  比較対象
 		// 【戻値】    相違あり:true
 		//====================================================================================
-		internal bool Compare(COMMON cOMMON)
+		internal bool Compare(COMMON common)
 		{
 
 			//メインバンドアンサーバック 番目
-			if (this.MainBandAnm_7 != cOMMON.MainBandAnm_7)
+			if (this.MainBandAnm_7 != common.MainBandAnm_7)
 			{
 				// The result means "differs", not "equal": true as soon as any listed field
 				// differs, false only when all match. The first mismatch returns, so the order of
@@ -121,14 +121,14 @@ namespace VR160
 			}
 
 			//メインバンドアンサーバック 番目
-			if (this.MainBandAnm_8 != cOMMON.MainBandAnm_8)
+			if (this.MainBandAnm_8 != common.MainBandAnm_8)
 			{
 				return true;
 			}
 
 
 			///<summary>TVch選択・メモリスキャン開始初期値</summary>
-			if (this.TvMemScanStartCh_No != cOMMON.TvMemScanStartCh_No)
+			if (this.TvMemScanStartCh_No != common.TvMemScanStartCh_No)
 			{
 				// The Anm pairs are not all together. The main band pair comes first, while the
 				// radio band and normal pairs are declared after Copy but checked further down,
@@ -137,67 +137,67 @@ namespace VR160
 			}
 
 			///<summary>全域スキャン一時停止基準ch</summary>
-			if (this.PriBaseChCh_No != cOMMON.PriBaseChCh_No)
+			if (this.PriBaseChCh_No != common.PriBaseChCh_No)
 			{
 				return true;
 			}
 
 			///<summary>操作部_周波数スキャン動作モード</summary>
-			if (this.FreqScan_Mode != cOMMON.FreqScan_Mode)
+			if (this.FreqScan_Mode != common.FreqScan_Mode)
 			{
 				return true;
 			}
 
 			/// <summary>操作部_メモリスキャン動作モード</summary>
-			if (this.MemoryScan_Mode != cOMMON.MemoryScan_Mode)
+			if (this.MemoryScan_Mode != common.MemoryScan_Mode)
 			{
 				return true;
 			}
 
 			/// <summary>操作部_CC/SSスキャン動作モード</summary>
-			if (this.CcSs_Mode != cOMMON.CcSs_Mode)
+			if (this.CcSs_Mode != common.CcSs_Mode)
 			{
 				return true;
 			}
 
 			/// <summary>操作部_スキャン動作モード</summary>
-			if (this.Scan_Mode != cOMMON.Scan_Mode)
+			if (this.Scan_Mode != common.Scan_Mode)
 			{
 				return true;
 			}
 
 			/// <summary>操作部_スキャンスタート操作モード</summary>
-			if (this.ScanStartOpr_Mode != cOMMON.ScanStartOpr_Mode)
+			if (this.ScanStartOpr_Mode != common.ScanStartOpr_Mode)
 			{
 				return true;
 			}
 
 			/// <summary>操作部_PMSスキャン操作モード</summary>
-			if (this.PmsScanOpr_Mode != cOMMON.PmsScanOpr_Mode)
+			if (this.PmsScanOpr_Mode != common.PmsScanOpr_Mode)
 			{
 				return true;
 			}
 
 			/// <summary>操作部_メモリスキャン用メモリ操作タグ</summary>
-			if (this.MemoryScan_Tag != cOMMON.MemoryScan_Tag)
+			if (this.MemoryScan_Tag != common.MemoryScan_Tag)
 			{
 				return true;
 			}
 
 			/// <summary>操作部_メモリスキャン開始バンド</summary>
-			if (this.MemoryScanStart_Band != cOMMON.MemoryScanStart_Band)
+			if (this.MemoryScanStart_Band != common.MemoryScanStart_Band)
 			{
 				return true;
 			}
 
 			/// <summary>メモリスキャン開始メモリ情報</summary>
-			if (this.MemoryScanStartMemory_Info != cOMMON.MemoryScanStartMemory_Info)
+			if (this.MemoryScanStartMemory_Info != common.MemoryScanStartMemory_Info)
 			{
 				return true;
 			}
 
 			/// <summary>全域スキャン中 のときON</summary>
-			if (this.Scan != cOMMON.Scan)
+			if (this.Scan != common.Scan)
 			{
 				// Scan, Pri_Scan, PrFrq_Scan and Pri_Exe are compared one by one. A change in any
 				// single flag counts as a difference, even if the overall scan state looks the
@@ -206,73 +206,73 @@ namespace VR160
 			}
 
 			/// <summary>全域スキャン一時停止中 のときON</summary>
-			if (this.Pri_Scan != cOMMON.Pri_Scan)
+			if (this.Pri_Scan != common.Pri_Scan)
 			{
 				return true;
 			}
 
 			/// <summary>全域スキャン一時停止 (周波数更新) のときON</summary>
-			if (this.PrFrq_Scan != cOMMON.PrFrq_Scan)
+			if (this.PrFrq_Scan != common.PrFrq_Scan)
 			{
 				return true;
 			}
 
 			/// <summary>全域スキャン一時停止 (処理実行) のときON</summary>
-			if (this.Pri_Exe != cOMMON.Pri_Exe)
+			if (this.Pri_Exe != common.Pri_Exe)
 			{
 				return true;
 			}
 
 			/// <summary>SPスケルチON</summary>
-			if (this.RadioWakeup_ScanPause != cOMMON.RadioWakeup_ScanPause)
+			if (this.RadioWakeup_ScanPause != common.RadioWakeup_ScanPause)
 			{
 				return true;
 			}
 
 			/// <summary>SPスケルチON (全域スキャン基準チェック)</summary>
-			if (this.RadioWakeup_PriPause != cOMMON.RadioWakeup_PriPause)
+			if (this.RadioWakeup_PriPause != common.RadioWakeup_PriPause)
 			{
 				return true;
 			}
 
 			/// <summary>本体スケルチON</summary>
-			if (this.MainWakeup_ScanPause != cOMMON.MainWakeup_ScanPause)
+			if (this.MainWakeup_ScanPause != common.MainWakeup_ScanPause)
 			{
 				return true;
 			}
 
 			/// <summary>本体スケルチON (全域スキャン基準チェック)</summary>
-			if (this.MainWakeup_PriPause != cOMMON.MainWakeup_PriPause)
+			if (this.MainWakeup_PriPause != common.MainWakeup_PriPause)
 			{
 				return true;
 			}
 
 			/// <summary>ホームバンド情報</summary>
-			if (this.HomePri_Band != cOMMON.HomePri_Band)
+			if (this.HomePri_Band != common.HomePri_Band)
 			{
 				return true;
 			}
 
 			/// <summary>一時停止表示・スキャン開始周波数</summary>
-			if (this.freqScanStart_Freq != cOMMON.freqScanStart_Freq)
+			if (this.freqScanStart_Freq != common.freqScanStart_Freq)
 			{
 				return true;
 			}
 
 			/// <summary>PMSスキャン動作チャンネル情報</summary>
-			if (this.PmsScanInfo_MemoryChNo != cOMMON.PmsScanInfo_MemoryChNo)
+			if (this.PmsScanInfo_MemoryChNo != common.PmsScanInfo_MemoryChNo)
 			{
 				return true;
 			}
 
 			/// <summary>PMSスキャン動作チャンネル情報</summary>
-			if (this.PmsScanInfo_PmsScanNo != cOMMON.PmsScanInfo_PmsScanNo)
+			if (this.PmsScanInfo_PmsScanNo != common.PmsScanInfo_PmsScanNo)
 			{
 				return true;
 			}
 
 			/// <summary>SPモード状態 7番目情報</summary>
-			if (this.RadioBandAnm_7 != cOMMON.RadioBandAnm_7)
+			if (this.RadioBandAnm_7 != common.RadioBandAnm_7)
 			{
 				// RadioBandAnm_7/8 and NormalAnm_7/8 default to 255 like MainBandAnm, so two fresh
 				// instances match here.
@@ -280,43 +280,43 @@ namespace VR160
 			}
 
 			/// <summary>SPモード状態 8番目情報</summary>
-			if (this.RadioBandAnm_8 != cOMMON.RadioBandAnm_8)
+			if (this.RadioBandAnm_8 != common.RadioBandAnm_8)
 			{
 				return true;
 			}
 
 			/// <summary> サブバンド制御エリア 7番目情報</summary>
-			if (this.SBankAnm_7 != cOMMON.SBankAnm_7)
+			if (this.SBankAnm_7 != common.SBankAnm_7)
 			{
 				return true;
 			}
 
 			/// <summary> サブバンド制御エリア 8番目情報</summary>
-			if (this.SBankAnm_8 != cOMMON.SBankAnm_8)
+			if (this.SBankAnm_8 != common.SBankAnm_8)
 			{
 				return true;
 			}
 
 			/// <summary> Normal制御エリア 7番目情報</summary>
-			if (this.NormalAnm_7 != cOMMON.NormalAnm_7)
+			if (this.NormalAnm_7 != common.NormalAnm_7)
 			{
 				return true;
 			}
 
 			/// <summary> Normal制御エリア 8番目情報</summary>
-			if (this.NormalAnm_8 != cOMMON.NormalAnm_8)
+			if (this.NormalAnm_8 != common.NormalAnm_8)
 			{
 				return true;
 			}
 
 			/// <summary>CWトレーニング動作状態</summary>
-			if (this.CwTrng_Work != cOMMON.CwTrng_Work)
+			if (this.CwTrng_Work != common.CwTrng_Work)
 			{
 				return true;
 			}
 
 			/// <summary>SPボリューム 5bit</summary>
-			if (this.Sp_Vol != cOMMON.Sp_Vol)
+			if (this.Sp_Vol != common.Sp_Vol)
 			{
 				// The volumes are compared as plain ints. Nothing here limits them to the 5-bit
 				// range (0 to 31), so 10 and 42 count as different even though both are stored in
@@ -325,25 +325,25 @@ namespace VR160
 			}
 
 			/// <summary>HPボリューム 5bit</summary>
-			if (this.Hp_Vol != cOMMON.Hp_Vol)
+			if (this.Hp_Vol != common.Hp_Vol)
 			{
 				return true;
 			}
 
 			/// <summary>ダイアル選択</summary>
-			if (this.Dial_Select != cOMMON.Dial_Select)
+			if (this.Dial_Select != common.Dial_Select)
 			{
 				return true;
 			}
 
 			/// <summary>メイン切り替え SUB.RX宛先</summary>
-			if (this.RadioRx1_RadioRx != cOMMON.RadioRx1_RadioRx)
+			if (this.RadioRx1_RadioRx != common.RadioRx1_RadioRx)
 			{
 				return true;
 			}
 
 			/// <summary>メイン切り替え SUB.RX</summary>
-			if (this.RadioRx1_SubRx != cOMMON.RadioRx1_SubRx)
+			if (this.RadioRx1_SubRx != common.RadioRx1_SubRx)
 			{
 				return true;
 			}
@@ -353,49 +353,49 @@ namespace VR160
 			/// TRUE:   サブバンドが一時停止中
 			/// FALSE:  メインバンドが一時停止中
 			/// </summary>
-			if (this.RadioRx1_SubRxPause != cOMMON.RadioRx1_SubRxPause)
+			if (this.RadioRx1_SubRxPause != common.RadioRx1_SubRxPause)
 			{
 				return true;
 			}
 
 			/// <summary>WIDE SUB.RX</summary>
-			if (this.RadioRx2_SubRx != cOMMON.RadioRx2_SubRx)
+			if (this.RadioRx2_SubRx != common.RadioRx2_SubRx)
 			{
 				return true;
 			}
 
 			/// <summary>WIDE パネルキー</summary>
-			if (this.RadioRx2_RadioKey != cOMMON.RadioRx2_RadioKey)
+			if (this.RadioRx2_RadioKey != common.RadioRx2_RadioKey)
 			{
 				return true;
 			}
 
 			/// <summary>SP選択値</summary>
-			if (this.Radio_SpMemory != cOMMON.Radio_SpMemory)
+			if (this.Radio_SpMemory != common.Radio_SpMemory)
 			{
 				return true;
 			}
 
 			/// <summary>スキャン動作モード</summary>
-			if (this.ScanMode_Radio != cOMMON.ScanMode_Radio)
+			if (this.ScanMode_Radio != common.ScanMode_Radio)
 			{
 				return true;
 			}
 
 			/// <summary>スキャンスタート操作モード</summary>
-			if (this.ScanStartOprMode_Radio != cOMMON.ScanStartOprMode_Radio)
+			if (this.ScanStartOprMode_Radio != common.ScanStartOprMode_Radio)
 			{
 				return true;
 			}
 
 			/// <summary>設定モード状態</summary>
-			if (this.Set_Mode != cOMMON.Set_Mode)
+			if (this.Set_Mode != common.Set_Mode)
 			{
 				return true;
 			}
 
 			/// <summary>チェックサム値</summary>
-			if (this.OprArea_CheckSum != cOMMON.OprArea_CheckSum)
+			if (this.OprArea_CheckSum != common.OprArea_CheckSum)
 			{
 				// The checksum is compared like any other field. Two states with the same settings
 				// but a different stored checksum are reported as different, and nothing here

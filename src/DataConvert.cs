@@ -413,44 +413,44 @@ namespace VR160
         /// <summary>
         /// Radio_Backup情報の取得
         /// </summary>
-        /// <param name="rADIO_BACKUP"></param>
+        /// <param name="radioBackup"></param>
         /// <param name="srcByte"></param>
-        private void GetRadioBackup(RADIO_BACKUP rADIO_BACKUP, List<byte> srcByte)
+        private void GetRadioBackup(RADIO_BACKUP radioBackup, List<byte> srcByte)
         {
-            rADIO_BACKUP.Radio_Band = ByteReturn.GetInt(srcByte, RADIOBACKUP_MAP.RADIO_BAND);
-            rADIO_BACKUP.Opr_Mode = ByteReturn.GetInt(srcByte, RADIOBACKUP_MAP.OPR_MODE);
-            rADIO_BACKUP.Memory = ByteReturn.GetInt(srcByte, RADIOBACKUP_MAP.MEMORY);
-            rADIO_BACKUP.Memory_Info = ByteReturn.GetInt(srcByte, RADIOBACKUP_MAP.MEMORY_INFO);
-            rADIO_BACKUP.MemoryCh_No = ByteReturn.GetInt2Byte(srcByte, RADIOBACKUP_MAP.MEMORYCH_NO);
-            rADIO_BACKUP.MemoryBank_No = ByteReturn.GetInt2Byte(srcByte, RADIOBACKUP_MAP.MEMORYBANK_NO);
+            radioBackup.Radio_Band = ByteReturn.GetInt(srcByte, RADIOBACKUP_MAP.RADIO_BAND);
+            radioBackup.Opr_Mode = ByteReturn.GetInt(srcByte, RADIOBACKUP_MAP.OPR_MODE);
+            radioBackup.Memory = ByteReturn.GetInt(srcByte, RADIOBACKUP_MAP.MEMORY);
+            radioBackup.Memory_Info = ByteReturn.GetInt(srcByte, RADIOBACKUP_MAP.MEMORY_INFO);
+            radioBackup.MemoryCh_No = ByteReturn.GetInt2Byte(srcByte, RADIOBACKUP_MAP.MEMORYCH_NO);
+            radioBackup.MemoryBank_No = ByteReturn.GetInt2Byte(srcByte, RADIOBACKUP_MAP.MEMORYBANK_NO);
             // The bank and channel offset is a two-byte BANK record, decoded from its own two-byte
             // range rather than as a plain integer.
-            GetBankCh(rADIO_BACKUP.MemoryBankNo_Offset, srcByte.GetRange(RADIOBACKUP_MAP.MEMORYBANKNO_OFFSET.StartAddress, RADIOBACKUP_MAP.MEMORYBANKNO_OFFSET.Count));
-            rADIO_BACKUP.SpMemoryCh_No = ByteReturn.GetInt2Byte(srcByte, RADIOBACKUP_MAP.SPMEMORYCH_NO);
-            rADIO_BACKUP.Memory_Bank = ByteReturn.GetInt(srcByte, RADIOBACKUP_MAP.MEMORY_BANK);
-            rADIO_BACKUP.Sp_Memory = ByteReturn.GetInt(srcByte, RADIOBACKUP_MAP.SP_MEMORY);
+            GetBankCh(radioBackup.MemoryBankNo_Offset, srcByte.GetRange(RADIOBACKUP_MAP.MEMORYBANKNO_OFFSET.StartAddress, RADIOBACKUP_MAP.MEMORYBANKNO_OFFSET.Count));
+            radioBackup.SpMemoryCh_No = ByteReturn.GetInt2Byte(srcByte, RADIOBACKUP_MAP.SPMEMORYCH_NO);
+            radioBackup.Memory_Bank = ByteReturn.GetInt(srcByte, RADIOBACKUP_MAP.MEMORY_BANK);
+            radioBackup.Sp_Memory = ByteReturn.GetInt(srcByte, RADIOBACKUP_MAP.SP_MEMORY);
 
         }
 
         /// <summary>
         /// Radio_Backup情報の設定
         /// </summary>
-        /// <param name="rADIO_BACKUP"></param>
+        /// <param name="radioBackup"></param>
         /// <param name="srcByte"></param>
-        private void SetRadioBackup(RADIO_BACKUP rADIO_BACKUP, List<byte> srcByte)
+        private void SetRadioBackup(RADIO_BACKUP radioBackup, List<byte> srcByte)
         {
-            ByteReturn.SetInt(srcByte, rADIO_BACKUP.Radio_Band, RADIOBACKUP_MAP.RADIO_BAND);
-            ByteReturn.SetInt(srcByte, rADIO_BACKUP.Opr_Mode, RADIOBACKUP_MAP.OPR_MODE);
-            ByteReturn.SetInt(srcByte, rADIO_BACKUP.Memory, RADIOBACKUP_MAP.MEMORY);
-            ByteReturn.SetInt(srcByte, rADIO_BACKUP.Memory_Info, RADIOBACKUP_MAP.MEMORY_INFO);
-            ByteReturn.SetInt2Byte(srcByte, rADIO_BACKUP.MemoryCh_No, RADIOBACKUP_MAP.MEMORYCH_NO);
-            ByteReturn.SetInt2Byte(srcByte, rADIO_BACKUP.MemoryBank_No, RADIOBACKUP_MAP.MEMORYBANK_NO);
+            ByteReturn.SetInt(srcByte, radioBackup.Radio_Band, RADIOBACKUP_MAP.RADIO_BAND);
+            ByteReturn.SetInt(srcByte, radioBackup.Opr_Mode, RADIOBACKUP_MAP.OPR_MODE);
+            ByteReturn.SetInt(srcByte, radioBackup.Memory, RADIOBACKUP_MAP.MEMORY);
+            ByteReturn.SetInt(srcByte, radioBackup.Memory_Info, RADIOBACKUP_MAP.MEMORY_INFO);
+            ByteReturn.SetInt2Byte(srcByte, radioBackup.MemoryCh_No, RADIOBACKUP_MAP.MEMORYCH_NO);
+            ByteReturn.SetInt2Byte(srcByte, radioBackup.MemoryBank_No, RADIOBACKUP_MAP.MEMORYBANK_NO);
             // The two-byte BANK record is built in a GetRange copy here, and that copy is not
             // written back into srcByte.
-            SetBankCh(rADIO_BACKUP.MemoryBankNo_Offset, srcByte.GetRange(RADIOBACKUP_MAP.MEMORYBANKNO_OFFSET.StartAddress, RADIOBACKUP_MAP.MEMORYBANKNO_OFFSET.Count));
-            ByteReturn.SetInt2Byte(srcByte, rADIO_BACKUP.SpMemoryCh_No, RADIOBACKUP_MAP.SPMEMORYCH_NO);
-            ByteReturn.SetInt(srcByte, rADIO_BACKUP.Memory_Bank, RADIOBACKUP_MAP.MEMORY_BANK);
-            ByteReturn.SetInt(srcByte, rADIO_BACKUP.Sp_Memory, RADIOBACKUP_MAP.SP_MEMORY);
+            SetBankCh(radioBackup.MemoryBankNo_Offset, srcByte.GetRange(RADIOBACKUP_MAP.MEMORYBANKNO_OFFSET.StartAddress, RADIOBACKUP_MAP.MEMORYBANKNO_OFFSET.Count));
+            ByteReturn.SetInt2Byte(srcByte, radioBackup.SpMemoryCh_No, RADIOBACKUP_MAP.SPMEMORYCH_NO);
+            ByteReturn.SetInt(srcByte, radioBackup.Memory_Bank, RADIOBACKUP_MAP.MEMORY_BANK);
+            ByteReturn.SetInt(srcByte, radioBackup.Sp_Memory, RADIOBACKUP_MAP.SP_MEMORY);
 
         }
 
@@ -458,110 +458,110 @@ namespace VR160
         /// <summary>
         /// COMMON情報の取得
         /// </summary>
-        /// <param name="cOMMON"></param>
+        /// <param name="common"></param>
         /// <param name="srcByte"></param>
-        private void GetCommon(COMMON cOMMON, List<byte> srcByte)
+        private void GetCommon(COMMON common, List<byte> srcByte)
         {
-            cOMMON.MainBandAnm_7 = ByteReturn.GetInt(srcByte, COMMON_MAP.MAINBANDANM_7);
-            cOMMON.MainBandAnm_8 = ByteReturn.GetInt(srcByte, COMMON_MAP.MAINBANDANM_8);
-            cOMMON.TvMemScanStartCh_No = ByteReturn.GetInt(srcByte, COMMON_MAP.TVMEMSCANSTARTCH_NO);
-            cOMMON.PriBaseChCh_No = ByteReturn.GetInt2Byte(srcByte, COMMON_MAP.PRIBASECHCH_NO);
-            cOMMON.FreqScan_Mode = ByteReturn.GetInt(srcByte, COMMON_MAP.FREQSCAN_MODE);
-            cOMMON.MemoryScan_Mode = ByteReturn.GetInt(srcByte, COMMON_MAP.MEMORYSCAN_MODE);
-            cOMMON.CcSs_Mode = ByteReturn.GetInt(srcByte, COMMON_MAP.CCSS_MODE);
-            cOMMON.Scan_Mode = ByteReturn.GetInt(srcByte, COMMON_MAP.SCAN_MODE);
-            cOMMON.ScanStartOpr_Mode = ByteReturn.GetInt(srcByte, COMMON_MAP.SCANSTARTOPR_MODE);
-            cOMMON.PmsScanOpr_Mode = ByteReturn.GetInt(srcByte, COMMON_MAP.PMSSCANOPR_MODE);
-            cOMMON.MemoryScan_Tag = ByteReturn.GetInt(srcByte, COMMON_MAP.MEMORYSCAN_TAG);
-            cOMMON.MemoryScanStart_Band = ByteReturn.GetInt(srcByte, COMMON_MAP.MEMORYSCANSTART_BAND);
-            cOMMON.MemoryScanStartMemory_Info = ByteReturn.GetInt(srcByte, COMMON_MAP.MEMORYSCANSTARTMEMORY_INFO);
-            cOMMON.Scan = ByteReturn.GetInt_Bit(srcByte, COMMON_MAP.SCAN);
-            cOMMON.Pri_Scan = ByteReturn.GetInt_Bit(srcByte, COMMON_MAP.PRI_SCAN);
-            cOMMON.PrFrq_Scan = ByteReturn.GetInt_Bit(srcByte, COMMON_MAP.PRFRQ_SCAN);
-            cOMMON.Pri_Exe = ByteReturn.GetInt_Bit(srcByte, COMMON_MAP.PRI_EXE);
-            cOMMON.RadioWakeup_ScanPause = ByteReturn.GetInt_Bit(srcByte, COMMON_MAP.RADIOWAKEUP_SCANPAUSE);
-            cOMMON.RadioWakeup_PriPause = ByteReturn.GetInt_Bit(srcByte, COMMON_MAP.RADIOWAKEUP_PRIPAUSE);
-            cOMMON.MainWakeup_ScanPause = ByteReturn.GetInt_Bit(srcByte, COMMON_MAP.MAINWAKEUP_SCANPAUSE);
-            cOMMON.MainWakeup_PriPause = ByteReturn.GetInt_Bit(srcByte, COMMON_MAP.MAINWAKEUP_PRIPAUSE);
-            cOMMON.HomePri_Band = ByteReturn.GetInt(srcByte, COMMON_MAP.HOMEPRI_BAND);
-            cOMMON.freqScanStart_Freq = ByteReturn.GetInt(srcByte, COMMON_MAP.FREQSCANSTART_FREQ);
-            cOMMON.PmsScanInfo_MemoryChNo = ByteReturn.GetInt(srcByte, COMMON_MAP.PMSSCANINFO_MEMORYCHNO);
-            cOMMON.PmsScanInfo_PmsScanNo = ByteReturn.GetInt(srcByte, COMMON_MAP.PMSSCANINFO_PMSSCANNO);
-            cOMMON.RadioBandAnm_7 = ByteReturn.GetInt(srcByte, COMMON_MAP.RADIOBANDANM_7);
-            cOMMON.RadioBandAnm_8 = ByteReturn.GetInt(srcByte, COMMON_MAP.RADIOBANDANM_8);
-            cOMMON.SBankAnm_7 = ByteReturn.GetInt(srcByte, COMMON_MAP.SBANKANM_7);
-            cOMMON.SBankAnm_8 = ByteReturn.GetInt(srcByte, COMMON_MAP.SBANKANM_8);
-            cOMMON.NormalAnm_7 = ByteReturn.GetInt(srcByte, COMMON_MAP.NORMALANM_7);
-            cOMMON.NormalAnm_8 = ByteReturn.GetInt(srcByte, COMMON_MAP.NORMALANM_8);
-            cOMMON.Sp_Vol = ByteReturn.GetInt(srcByte, COMMON_MAP.SP_VOL);
-            cOMMON.Hp_Vol = ByteReturn.GetInt(srcByte, COMMON_MAP.HP_VOL);
-            cOMMON.Dial_Select = ByteReturn.GetInt(srcByte, COMMON_MAP.DIAL_SELECT);
-            cOMMON.RadioRx1_RadioRx = ByteReturn.GetInt_Bit(srcByte, COMMON_MAP.RADIORX1_RADIORX);
-            cOMMON.RadioRx1_SubRx = ByteReturn.GetInt_Bit(srcByte, COMMON_MAP.RADIORX1_SUBRX);
-            cOMMON.RadioRx1_SubRxPause = ByteReturn.GetInt_Bit(srcByte, COMMON_MAP.RADIORX1_SUBRXPAUSE);
-            cOMMON.RadioRx2_SubRx = ByteReturn.GetInt_Bit(srcByte, COMMON_MAP.RADIORX2_SUBRX);
-            cOMMON.RadioRx2_RadioKey = ByteReturn.GetInt_Bit(srcByte, COMMON_MAP.RADIORX2_RADIOKEY);
-            cOMMON.Radio_SpMemory = ByteReturn.GetInt(srcByte, COMMON_MAP.RADIO_SPMEMORY);
-            cOMMON.ScanMode_Radio = ByteReturn.GetInt(srcByte, COMMON_MAP.SCANMODE_RADIO);
-            cOMMON.ScanStartOprMode_Radio = ByteReturn.GetInt(srcByte, COMMON_MAP.SCANSTARTOPRMODE_RADIO);
-            cOMMON.Set_Mode = ByteReturn.GetInt(srcByte, COMMON_MAP.SET_MODE);
+            common.MainBandAnm_7 = ByteReturn.GetInt(srcByte, COMMON_MAP.MAINBANDANM_7);
+            common.MainBandAnm_8 = ByteReturn.GetInt(srcByte, COMMON_MAP.MAINBANDANM_8);
+            common.TvMemScanStartCh_No = ByteReturn.GetInt(srcByte, COMMON_MAP.TVMEMSCANSTARTCH_NO);
+            common.PriBaseChCh_No = ByteReturn.GetInt2Byte(srcByte, COMMON_MAP.PRIBASECHCH_NO);
+            common.FreqScan_Mode = ByteReturn.GetInt(srcByte, COMMON_MAP.FREQSCAN_MODE);
+            common.MemoryScan_Mode = ByteReturn.GetInt(srcByte, COMMON_MAP.MEMORYSCAN_MODE);
+            common.CcSs_Mode = ByteReturn.GetInt(srcByte, COMMON_MAP.CCSS_MODE);
+            common.Scan_Mode = ByteReturn.GetInt(srcByte, COMMON_MAP.SCAN_MODE);
+            common.ScanStartOpr_Mode = ByteReturn.GetInt(srcByte, COMMON_MAP.SCANSTARTOPR_MODE);
+            common.PmsScanOpr_Mode = ByteReturn.GetInt(srcByte, COMMON_MAP.PMSSCANOPR_MODE);
+            common.MemoryScan_Tag = ByteReturn.GetInt(srcByte, COMMON_MAP.MEMORYSCAN_TAG);
+            common.MemoryScanStart_Band = ByteReturn.GetInt(srcByte, COMMON_MAP.MEMORYSCANSTART_BAND);
+            common.MemoryScanStartMemory_Info = ByteReturn.GetInt(srcByte, COMMON_MAP.MEMORYSCANSTARTMEMORY_INFO);
+            common.Scan = ByteReturn.GetInt_Bit(srcByte, COMMON_MAP.SCAN);
+            common.Pri_Scan = ByteReturn.GetInt_Bit(srcByte, COMMON_MAP.PRI_SCAN);
+            common.PrFrq_Scan = ByteReturn.GetInt_Bit(srcByte, COMMON_MAP.PRFRQ_SCAN);
+            common.Pri_Exe = ByteReturn.GetInt_Bit(srcByte, COMMON_MAP.PRI_EXE);
+            common.RadioWakeup_ScanPause = ByteReturn.GetInt_Bit(srcByte, COMMON_MAP.RADIOWAKEUP_SCANPAUSE);
+            common.RadioWakeup_PriPause = ByteReturn.GetInt_Bit(srcByte, COMMON_MAP.RADIOWAKEUP_PRIPAUSE);
+            common.MainWakeup_ScanPause = ByteReturn.GetInt_Bit(srcByte, COMMON_MAP.MAINWAKEUP_SCANPAUSE);
+            common.MainWakeup_PriPause = ByteReturn.GetInt_Bit(srcByte, COMMON_MAP.MAINWAKEUP_PRIPAUSE);
+            common.HomePri_Band = ByteReturn.GetInt(srcByte, COMMON_MAP.HOMEPRI_BAND);
+            common.freqScanStart_Freq = ByteReturn.GetInt(srcByte, COMMON_MAP.FREQSCANSTART_FREQ);
+            common.PmsScanInfo_MemoryChNo = ByteReturn.GetInt(srcByte, COMMON_MAP.PMSSCANINFO_MEMORYCHNO);
+            common.PmsScanInfo_PmsScanNo = ByteReturn.GetInt(srcByte, COMMON_MAP.PMSSCANINFO_PMSSCANNO);
+            common.RadioBandAnm_7 = ByteReturn.GetInt(srcByte, COMMON_MAP.RADIOBANDANM_7);
+            common.RadioBandAnm_8 = ByteReturn.GetInt(srcByte, COMMON_MAP.RADIOBANDANM_8);
+            common.SBankAnm_7 = ByteReturn.GetInt(srcByte, COMMON_MAP.SBANKANM_7);
+            common.SBankAnm_8 = ByteReturn.GetInt(srcByte, COMMON_MAP.SBANKANM_8);
+            common.NormalAnm_7 = ByteReturn.GetInt(srcByte, COMMON_MAP.NORMALANM_7);
+            common.NormalAnm_8 = ByteReturn.GetInt(srcByte, COMMON_MAP.NORMALANM_8);
+            common.Sp_Vol = ByteReturn.GetInt(srcByte, COMMON_MAP.SP_VOL);
+            common.Hp_Vol = ByteReturn.GetInt(srcByte, COMMON_MAP.HP_VOL);
+            common.Dial_Select = ByteReturn.GetInt(srcByte, COMMON_MAP.DIAL_SELECT);
+            common.RadioRx1_RadioRx = ByteReturn.GetInt_Bit(srcByte, COMMON_MAP.RADIORX1_RADIORX);
+            common.RadioRx1_SubRx = ByteReturn.GetInt_Bit(srcByte, COMMON_MAP.RADIORX1_SUBRX);
+            common.RadioRx1_SubRxPause = ByteReturn.GetInt_Bit(srcByte, COMMON_MAP.RADIORX1_SUBRXPAUSE);
+            common.RadioRx2_SubRx = ByteReturn.GetInt_Bit(srcByte, COMMON_MAP.RADIORX2_SUBRX);
+            common.RadioRx2_RadioKey = ByteReturn.GetInt_Bit(srcByte, COMMON_MAP.RADIORX2_RADIOKEY);
+            common.Radio_SpMemory = ByteReturn.GetInt(srcByte, COMMON_MAP.RADIO_SPMEMORY);
+            common.ScanMode_Radio = ByteReturn.GetInt(srcByte, COMMON_MAP.SCANMODE_RADIO);
+            common.ScanStartOprMode_Radio = ByteReturn.GetInt(srcByte, COMMON_MAP.SCANSTARTOPRMODE_RADIO);
+            common.Set_Mode = ByteReturn.GetInt(srcByte, COMMON_MAP.SET_MODE);
             // The stored checksum is read into the model as it appears in the image. It is not
             // checked against the computed sum.
-            cOMMON.OprArea_CheckSum = ByteReturn.GetInt(srcByte, COMMON_MAP.OPRAREA_CHECKSUM);
+            common.OprArea_CheckSum = ByteReturn.GetInt(srcByte, COMMON_MAP.OPRAREA_CHECKSUM);
 
         }
 
         /// <summary>
         /// COMMON情報の設定
         /// </summary>
-        /// <param name="cOMMON"></param>
+        /// <param name="common"></param>
         /// <param name="srcByte"></param>
-        private void SetCommon(COMMON cOMMON, List<byte> srcByte)
+        private void SetCommon(COMMON common, List<byte> srcByte)
         {
-            ByteReturn.SetInt(srcByte, cOMMON.MainBandAnm_7, COMMON_MAP.MAINBANDANM_7);
-            ByteReturn.SetInt(srcByte, cOMMON.MainBandAnm_8, COMMON_MAP.MAINBANDANM_8);
-            ByteReturn.SetInt(srcByte, cOMMON.TvMemScanStartCh_No, COMMON_MAP.TVMEMSCANSTARTCH_NO);
-            ByteReturn.SetInt2Byte(srcByte, cOMMON.PriBaseChCh_No, COMMON_MAP.PRIBASECHCH_NO);
-            ByteReturn.SetInt(srcByte, cOMMON.FreqScan_Mode, COMMON_MAP.FREQSCAN_MODE);
-            ByteReturn.SetInt(srcByte, cOMMON.MemoryScan_Mode, COMMON_MAP.MEMORYSCAN_MODE);
-            ByteReturn.SetInt(srcByte, cOMMON.CcSs_Mode, COMMON_MAP.CCSS_MODE);
-            ByteReturn.SetInt(srcByte, cOMMON.Scan_Mode, COMMON_MAP.SCAN_MODE);
-            ByteReturn.SetInt(srcByte, cOMMON.ScanStartOpr_Mode, COMMON_MAP.SCANSTARTOPR_MODE);
-            ByteReturn.SetInt(srcByte, cOMMON.PmsScanOpr_Mode, COMMON_MAP.PMSSCANOPR_MODE);
-            ByteReturn.SetInt(srcByte, cOMMON.MemoryScan_Tag, COMMON_MAP.MEMORYSCAN_TAG);
-            ByteReturn.SetInt(srcByte, cOMMON.MemoryScanStart_Band, COMMON_MAP.MEMORYSCANSTART_BAND);
-            ByteReturn.SetInt(srcByte, cOMMON.MemoryScanStartMemory_Info, COMMON_MAP.MEMORYSCANSTARTMEMORY_INFO);
-            ByteReturn.SetInt_Bit(srcByte, cOMMON.Scan, COMMON_MAP.SCAN);
-            ByteReturn.SetInt_Bit(srcByte, cOMMON.Pri_Scan, COMMON_MAP.PRI_SCAN);
-            ByteReturn.SetInt_Bit(srcByte, cOMMON.PrFrq_Scan, COMMON_MAP.PRFRQ_SCAN);
-            ByteReturn.SetInt_Bit(srcByte, cOMMON.Pri_Exe, COMMON_MAP.PRI_EXE);
-            ByteReturn.SetInt_Bit(srcByte, cOMMON.RadioWakeup_ScanPause, COMMON_MAP.RADIOWAKEUP_SCANPAUSE);
-            ByteReturn.SetInt_Bit(srcByte, cOMMON.RadioWakeup_PriPause, COMMON_MAP.RADIOWAKEUP_PRIPAUSE);
-            ByteReturn.SetInt_Bit(srcByte, cOMMON.MainWakeup_ScanPause, COMMON_MAP.MAINWAKEUP_SCANPAUSE);
-            ByteReturn.SetInt_Bit(srcByte, cOMMON.MainWakeup_PriPause, COMMON_MAP.MAINWAKEUP_PRIPAUSE);
-            ByteReturn.SetInt(srcByte, cOMMON.HomePri_Band, COMMON_MAP.HOMEPRI_BAND);
-            ByteReturn.SetInt(srcByte, cOMMON.freqScanStart_Freq, COMMON_MAP.FREQSCANSTART_FREQ);
-            ByteReturn.SetInt(srcByte, cOMMON.PmsScanInfo_MemoryChNo, COMMON_MAP.PMSSCANINFO_MEMORYCHNO);
-            ByteReturn.SetInt(srcByte, cOMMON.PmsScanInfo_PmsScanNo, COMMON_MAP.PMSSCANINFO_PMSSCANNO);
-            ByteReturn.SetInt(srcByte, cOMMON.RadioBandAnm_7, COMMON_MAP.RADIOBANDANM_7);
-            ByteReturn.SetInt(srcByte, cOMMON.RadioBandAnm_8, COMMON_MAP.RADIOBANDANM_8);
-            ByteReturn.SetInt(srcByte, cOMMON.SBankAnm_7, COMMON_MAP.SBANKANM_7);
-            ByteReturn.SetInt(srcByte, cOMMON.SBankAnm_8, COMMON_MAP.SBANKANM_8);
-            ByteReturn.SetInt(srcByte, cOMMON.NormalAnm_7, COMMON_MAP.NORMALANM_7);
-            ByteReturn.SetInt(srcByte, cOMMON.NormalAnm_8, COMMON_MAP.NORMALANM_8);
-            ByteReturn.SetInt(srcByte, cOMMON.Sp_Vol, COMMON_MAP.SP_VOL);
-            ByteReturn.SetInt(srcByte, cOMMON.Hp_Vol, COMMON_MAP.HP_VOL);
-            ByteReturn.SetInt(srcByte, cOMMON.Dial_Select, COMMON_MAP.DIAL_SELECT);
-            ByteReturn.SetInt_Bit(srcByte, cOMMON.RadioRx1_RadioRx, COMMON_MAP.RADIORX1_RADIORX);
-            ByteReturn.SetInt_Bit(srcByte, cOMMON.RadioRx1_SubRx, COMMON_MAP.RADIORX1_SUBRX);
-            ByteReturn.SetInt_Bit(srcByte, cOMMON.RadioRx1_SubRxPause, COMMON_MAP.RADIORX1_SUBRXPAUSE);
-            ByteReturn.SetInt_Bit(srcByte, cOMMON.RadioRx2_SubRx, COMMON_MAP.RADIORX2_SUBRX);
-            ByteReturn.SetInt_Bit(srcByte, cOMMON.RadioRx2_RadioKey, COMMON_MAP.RADIORX2_RADIOKEY);
-            ByteReturn.SetInt(srcByte, cOMMON.Radio_SpMemory, COMMON_MAP.RADIO_SPMEMORY);
-            ByteReturn.SetInt(srcByte, cOMMON.ScanMode_Radio, COMMON_MAP.SCANMODE_RADIO);
-            ByteReturn.SetInt(srcByte, cOMMON.ScanStartOprMode_Radio, COMMON_MAP.SCANSTARTOPRMODE_RADIO);
-            ByteReturn.SetInt(srcByte, cOMMON.Set_Mode, COMMON_MAP.SET_MODE);
-            ByteReturn.SetInt(srcByte, cOMMON.OprArea_CheckSum, COMMON_MAP.OPRAREA_CHECKSUM);
+            ByteReturn.SetInt(srcByte, common.MainBandAnm_7, COMMON_MAP.MAINBANDANM_7);
+            ByteReturn.SetInt(srcByte, common.MainBandAnm_8, COMMON_MAP.MAINBANDANM_8);
+            ByteReturn.SetInt(srcByte, common.TvMemScanStartCh_No, COMMON_MAP.TVMEMSCANSTARTCH_NO);
+            ByteReturn.SetInt2Byte(srcByte, common.PriBaseChCh_No, COMMON_MAP.PRIBASECHCH_NO);
+            ByteReturn.SetInt(srcByte, common.FreqScan_Mode, COMMON_MAP.FREQSCAN_MODE);
+            ByteReturn.SetInt(srcByte, common.MemoryScan_Mode, COMMON_MAP.MEMORYSCAN_MODE);
+            ByteReturn.SetInt(srcByte, common.CcSs_Mode, COMMON_MAP.CCSS_MODE);
+            ByteReturn.SetInt(srcByte, common.Scan_Mode, COMMON_MAP.SCAN_MODE);
+            ByteReturn.SetInt(srcByte, common.ScanStartOpr_Mode, COMMON_MAP.SCANSTARTOPR_MODE);
+            ByteReturn.SetInt(srcByte, common.PmsScanOpr_Mode, COMMON_MAP.PMSSCANOPR_MODE);
+            ByteReturn.SetInt(srcByte, common.MemoryScan_Tag, COMMON_MAP.MEMORYSCAN_TAG);
+            ByteReturn.SetInt(srcByte, common.MemoryScanStart_Band, COMMON_MAP.MEMORYSCANSTART_BAND);
+            ByteReturn.SetInt(srcByte, common.MemoryScanStartMemory_Info, COMMON_MAP.MEMORYSCANSTARTMEMORY_INFO);
+            ByteReturn.SetInt_Bit(srcByte, common.Scan, COMMON_MAP.SCAN);
+            ByteReturn.SetInt_Bit(srcByte, common.Pri_Scan, COMMON_MAP.PRI_SCAN);
+            ByteReturn.SetInt_Bit(srcByte, common.PrFrq_Scan, COMMON_MAP.PRFRQ_SCAN);
+            ByteReturn.SetInt_Bit(srcByte, common.Pri_Exe, COMMON_MAP.PRI_EXE);
+            ByteReturn.SetInt_Bit(srcByte, common.RadioWakeup_ScanPause, COMMON_MAP.RADIOWAKEUP_SCANPAUSE);
+            ByteReturn.SetInt_Bit(srcByte, common.RadioWakeup_PriPause, COMMON_MAP.RADIOWAKEUP_PRIPAUSE);
+            ByteReturn.SetInt_Bit(srcByte, common.MainWakeup_ScanPause, COMMON_MAP.MAINWAKEUP_SCANPAUSE);
+            ByteReturn.SetInt_Bit(srcByte, common.MainWakeup_PriPause, COMMON_MAP.MAINWAKEUP_PRIPAUSE);
+            ByteReturn.SetInt(srcByte, common.HomePri_Band, COMMON_MAP.HOMEPRI_BAND);
+            ByteReturn.SetInt(srcByte, common.freqScanStart_Freq, COMMON_MAP.FREQSCANSTART_FREQ);
+            ByteReturn.SetInt(srcByte, common.PmsScanInfo_MemoryChNo, COMMON_MAP.PMSSCANINFO_MEMORYCHNO);
+            ByteReturn.SetInt(srcByte, common.PmsScanInfo_PmsScanNo, COMMON_MAP.PMSSCANINFO_PMSSCANNO);
+            ByteReturn.SetInt(srcByte, common.RadioBandAnm_7, COMMON_MAP.RADIOBANDANM_7);
+            ByteReturn.SetInt(srcByte, common.RadioBandAnm_8, COMMON_MAP.RADIOBANDANM_8);
+            ByteReturn.SetInt(srcByte, common.SBankAnm_7, COMMON_MAP.SBANKANM_7);
+            ByteReturn.SetInt(srcByte, common.SBankAnm_8, COMMON_MAP.SBANKANM_8);
+            ByteReturn.SetInt(srcByte, common.NormalAnm_7, COMMON_MAP.NORMALANM_7);
+            ByteReturn.SetInt(srcByte, common.NormalAnm_8, COMMON_MAP.NORMALANM_8);
+            ByteReturn.SetInt(srcByte, common.Sp_Vol, COMMON_MAP.SP_VOL);
+            ByteReturn.SetInt(srcByte, common.Hp_Vol, COMMON_MAP.HP_VOL);
+            ByteReturn.SetInt(srcByte, common.Dial_Select, COMMON_MAP.DIAL_SELECT);
+            ByteReturn.SetInt_Bit(srcByte, common.RadioRx1_RadioRx, COMMON_MAP.RADIORX1_RADIORX);
+            ByteReturn.SetInt_Bit(srcByte, common.RadioRx1_SubRx, COMMON_MAP.RADIORX1_SUBRX);
+            ByteReturn.SetInt_Bit(srcByte, common.RadioRx1_SubRxPause, COMMON_MAP.RADIORX1_SUBRXPAUSE);
+            ByteReturn.SetInt_Bit(srcByte, common.RadioRx2_SubRx, COMMON_MAP.RADIORX2_SUBRX);
+            ByteReturn.SetInt_Bit(srcByte, common.RadioRx2_RadioKey, COMMON_MAP.RADIORX2_RADIOKEY);
+            ByteReturn.SetInt(srcByte, common.Radio_SpMemory, COMMON_MAP.RADIO_SPMEMORY);
+            ByteReturn.SetInt(srcByte, common.ScanMode_Radio, COMMON_MAP.SCANMODE_RADIO);
+            ByteReturn.SetInt(srcByte, common.ScanStartOprMode_Radio, COMMON_MAP.SCANSTARTOPRMODE_RADIO);
+            ByteReturn.SetInt(srcByte, common.Set_Mode, COMMON_MAP.SET_MODE);
+            ByteReturn.SetInt(srcByte, common.OprArea_CheckSum, COMMON_MAP.OPRAREA_CHECKSUM);
 
         }
         #endregion
@@ -569,130 +569,130 @@ namespace VR160
         /// <summary>
         /// セットモード領域の取得
         /// </summary>
-        /// <param name="sET_MODE"></param>
+        /// <param name="setMode"></param>
         /// <param name="list"></param>
-        private void GetSetMode(SET_MODE sET_MODE, List<byte> list)
+        private void GetSetMode(SET_MODE setMode, List<byte> list)
         {
             //Flag1
-            sET_MODE.Tv_Att = ByteReturn.GetInt_Bit(list, SETMODE_MAP.TV_ATT);
-            sET_MODE.Wx_Att = ByteReturn.GetInt_Bit(list, SETMODE_MAP.WX_ATT);
-            sET_MODE.Jr_Att = ByteReturn.GetInt_Bit(list, SETMODE_MAP.JR_ATT);
-            sET_MODE.Vhf_Att = ByteReturn.GetInt_Bit(list, SETMODE_MAP.VHF_ATT);
-            sET_MODE.Radio_Att = ByteReturn.GetInt_Bit(list, SETMODE_MAP.RADIO_ATT);
-            sET_MODE.Special_Att = ByteReturn.GetInt_Bit(list, SETMODE_MAP.SPECIAL_ATT);
-            sET_MODE.WMike1_Att = ByteReturn.GetInt_Bit(list, SETMODE_MAP.WMIKE1_ATT);
-            sET_MODE.WMike2_Att = ByteReturn.GetInt_Bit(list, SETMODE_MAP.WMIKE2_ATT);
-            sET_MODE.Kyukyu_Att = ByteReturn.GetInt_Bit(list, SETMODE_MAP.KYUKYU_ATT);
-            sET_MODE.Shoubou_Att = ByteReturn.GetInt_Bit(list, SETMODE_MAP.SHOUBOU_ATT);
+            setMode.Tv_Att = ByteReturn.GetInt_Bit(list, SETMODE_MAP.TV_ATT);
+            setMode.Wx_Att = ByteReturn.GetInt_Bit(list, SETMODE_MAP.WX_ATT);
+            setMode.Jr_Att = ByteReturn.GetInt_Bit(list, SETMODE_MAP.JR_ATT);
+            setMode.Vhf_Att = ByteReturn.GetInt_Bit(list, SETMODE_MAP.VHF_ATT);
+            setMode.Radio_Att = ByteReturn.GetInt_Bit(list, SETMODE_MAP.RADIO_ATT);
+            setMode.Special_Att = ByteReturn.GetInt_Bit(list, SETMODE_MAP.SPECIAL_ATT);
+            setMode.WMike1_Att = ByteReturn.GetInt_Bit(list, SETMODE_MAP.WMIKE1_ATT);
+            setMode.WMike2_Att = ByteReturn.GetInt_Bit(list, SETMODE_MAP.WMIKE2_ATT);
+            setMode.Kyukyu_Att = ByteReturn.GetInt_Bit(list, SETMODE_MAP.KYUKYU_ATT);
+            setMode.Shoubou_Att = ByteReturn.GetInt_Bit(list, SETMODE_MAP.SHOUBOU_ATT);
             //Apo
-            sET_MODE.Apo = ByteReturn.GetInt(list, SETMODE_MAP.APO);
+            setMode.Apo = ByteReturn.GetInt(list, SETMODE_MAP.APO);
             //Bell_Rng
-            sET_MODE.Bell_Rng = ByteReturn.GetInt(list, SETMODE_MAP.BELL_RNG);
+            setMode.Bell_Rng = ByteReturn.GetInt(list, SETMODE_MAP.BELL_RNG);
             //Beep_Level
-            sET_MODE.Beep_Level = ByteReturn.GetInt(list, SETMODE_MAP.BEEP_LEVEL);
+            setMode.Beep_Level = ByteReturn.GetInt(list, SETMODE_MAP.BEEP_LEVEL);
             //Beep_Select
-            sET_MODE.Beep_Select = ByteReturn.GetInt(list, SETMODE_MAP.BEEP_SELECT);
+            setMode.Beep_Select = ByteReturn.GetInt(list, SETMODE_MAP.BEEP_SELECT);
             //Beep_No_User
-            sET_MODE.BeepChNo_User = ByteReturn.GetInt(list, SETMODE_MAP.BEEPCHNO_USER);
+            setMode.BeepChNo_User = ByteReturn.GetInt(list, SETMODE_MAP.BEEPCHNO_USER);
             //Cw_Lrng
-            sET_MODE.Cw_Lrng = ByteReturn.GetInt(list, SETMODE_MAP.CW_LRNG);
-            sET_MODE.CwLrng_Speed = ByteReturn.GetInt(list, SETMODE_MAP.CWLRNG_SPEED);
-            sET_MODE.CwLrng_Char = ByteReturn.GetInt(list, SETMODE_MAP.CWLRNG_CHAR);
-            sET_MODE.CwLrng_A = ByteReturn.GetInt(list, SETMODE_MAP.CWLRNG_A);
-            sET_MODE.CwLrng_N = ByteReturn.GetInt(list, SETMODE_MAP.CWLRNG_N);
-            sET_MODE.CwLrng_S = ByteReturn.GetInt(list, SETMODE_MAP.CWLRNG_S);
-            sET_MODE.CwLrng_W = ByteReturn.GetInt(list, SETMODE_MAP.CWLRNG_W);
+            setMode.Cw_Lrng = ByteReturn.GetInt(list, SETMODE_MAP.CW_LRNG);
+            setMode.CwLrng_Speed = ByteReturn.GetInt(list, SETMODE_MAP.CWLRNG_SPEED);
+            setMode.CwLrng_Char = ByteReturn.GetInt(list, SETMODE_MAP.CWLRNG_CHAR);
+            setMode.CwLrng_A = ByteReturn.GetInt(list, SETMODE_MAP.CWLRNG_A);
+            setMode.CwLrng_N = ByteReturn.GetInt(list, SETMODE_MAP.CWLRNG_N);
+            setMode.CwLrng_S = ByteReturn.GetInt(list, SETMODE_MAP.CWLRNG_S);
+            setMode.CwLrng_W = ByteReturn.GetInt(list, SETMODE_MAP.CWLRNG_W);
             //Cw_Pitch
-            sET_MODE.Cw_Pitch = ByteReturn.GetInt(list, SETMODE_MAP.CW_PITCH);
+            setMode.Cw_Pitch = ByteReturn.GetInt(list, SETMODE_MAP.CW_PITCH);
             //CwTr_Speed
-            sET_MODE.CwTr_Speed= ByteReturn.GetInt(list, SETMODE_MAP.CWTR_SPEED);
+            setMode.CwTr_Speed= ByteReturn.GetInt(list, SETMODE_MAP.CWTR_SPEED);
             //CwTtr_Mode
-            sET_MODE.CwTr_Mode = ByteReturn.GetInt(list, SETMODE_MAP.CWTR_MODE);
+            setMode.CwTr_Mode = ByteReturn.GetInt(list, SETMODE_MAP.CWTR_MODE);
             //Ch_Counter
-            sET_MODE.Ch_Counter = ByteReturn.GetInt(list, SETMODE_MAP.CH_COUNTER);
+            setMode.Ch_Counter = ByteReturn.GetInt(list, SETMODE_MAP.CH_COUNTER);
             //Acc_Select
-            sET_MODE.Acc_Select = ByteReturn.GetInt(list, SETMODE_MAP.ACC_SELECT);
+            setMode.Acc_Select = ByteReturn.GetInt(list, SETMODE_MAP.ACC_SELECT);
             //ExtMenu_Mode
-            GetIntBitList(list, SETMODE_MAP.EXTMENU_MODE, sET_MODE.ExtMenu_Mode);
+            GetIntBitList(list, SETMODE_MAP.EXTMENU_MODE, setMode.ExtMenu_Mode);
             //FW_Key
-            sET_MODE.Fw_Key = ByteReturn.GetInt(list, SETMODE_MAP.FW_KEY);
+            setMode.Fw_Key = ByteReturn.GetInt(list, SETMODE_MAP.FW_KEY);
             //SMeter_Symbol
-            sET_MODE.SMeter_Symbol = ByteReturn.GetInt(list, SETMODE_MAP.SMETER_SYMBOL);
+            setMode.SMeter_Symbol = ByteReturn.GetInt(list, SETMODE_MAP.SMETER_SYMBOL);
             //Lamp_Mode
-            sET_MODE.Lamp_Mode = ByteReturn.GetInt(list, SETMODE_MAP.LAMP_MODE);
+            setMode.Lamp_Mode = ByteReturn.GetInt(list, SETMODE_MAP.LAMP_MODE);
             //LCD_Contrast
-            sET_MODE.Lcd_Contrast = ByteReturn.GetInt(list, SETMODE_MAP.LCD_CONTRAST);
+            setMode.Lcd_Contrast = ByteReturn.GetInt(list, SETMODE_MAP.LCD_CONTRAST);
             //MemoryCh_Step
-            sET_MODE.MemoryCh_Step = ByteReturn.GetInt(list, SETMODE_MAP.MEMORYCH_STEP);
+            setMode.MemoryCh_Step = ByteReturn.GetInt(list, SETMODE_MAP.MEMORYCH_STEP);
             //MainNfm_Sql
-            sET_MODE.MainNfm_Sql = ByteReturn.GetInt(list, SETMODE_MAP.MAINNFM_SQL);
-            sET_MODE.MainWfm_Sql = ByteReturn.GetInt(list, SETMODE_MAP.MAINWFM_SQL);
-            sET_MODE.RadioAm_Sql = ByteReturn.GetInt(list, SETMODE_MAP.RADIOAM_SQL);
-            sET_MODE.RadioFm_Sql = ByteReturn.GetInt(list, SETMODE_MAP.RADIOFM_SQL);
+            setMode.MainNfm_Sql = ByteReturn.GetInt(list, SETMODE_MAP.MAINNFM_SQL);
+            setMode.MainWfm_Sql = ByteReturn.GetInt(list, SETMODE_MAP.MAINWFM_SQL);
+            setMode.RadioAm_Sql = ByteReturn.GetInt(list, SETMODE_MAP.RADIOAM_SQL);
+            setMode.RadioFm_Sql = ByteReturn.GetInt(list, SETMODE_MAP.RADIOFM_SQL);
             //On_Timer
-            sET_MODE.On_Timer = ByteReturn.GetInt(list, SETMODE_MAP.ON_TIMER);
+            setMode.On_Timer = ByteReturn.GetInt(list, SETMODE_MAP.ON_TIMER);
             //Opn_Mesage
-            sET_MODE.Opn_Mesage = ByteReturn.GetInt(list, SETMODE_MAP.OPN_MESAGE);
+            setMode.Opn_Mesage = ByteReturn.GetInt(list, SETMODE_MAP.OPN_MESAGE);
             //OpnMessage_Chr
-            GetIntList(list, SETMODE_MAP.OPNMESSAGE_CHR, sET_MODE.OpnMessage_Chr);
+            GetIntList(list, SETMODE_MAP.OPNMESSAGE_CHR, setMode.OpnMessage_Chr);
             //Pswd
-            GetIntList(list, SETMODE_MAP.PSWD, sET_MODE.Pswd);
+            GetIntList(list, SETMODE_MAP.PSWD, setMode.Pswd);
             //Pri_Time
-            sET_MODE.Pri_Time = ByteReturn.GetInt(list, SETMODE_MAP.PRI_TIME);
+            setMode.Pri_Time = ByteReturn.GetInt(list, SETMODE_MAP.PRI_TIME);
             //Rx_Save
-            sET_MODE.Rx_Save = ByteReturn.GetInt(list, SETMODE_MAP.RX_SAVE);
+            setMode.Rx_Save = ByteReturn.GetInt(list, SETMODE_MAP.RX_SAVE);
             //Scan_Resume
-            sET_MODE.Scan_Resume = ByteReturn.GetInt(list, SETMODE_MAP.SCAN_RESUME);
+            setMode.Scan_Resume = ByteReturn.GetInt(list, SETMODE_MAP.SCAN_RESUME);
             //Scan_Restart
-            sET_MODE.Scan_Restart = ByteReturn.GetInt(list, SETMODE_MAP.SCAN_RESTART);
+            setMode.Scan_Restart = ByteReturn.GetInt(list, SETMODE_MAP.SCAN_RESTART);
             //Af_Dual
-            sET_MODE.Af_Dual = ByteReturn.GetInt(list, SETMODE_MAP.AF_DUAL);
+            setMode.Af_Dual = ByteReturn.GetInt(list, SETMODE_MAP.AF_DUAL);
             //Wakeup
-            sET_MODE.Wakeup = ByteReturn.GetInt(list, SETMODE_MAP.WAKEUP);
+            setMode.Wakeup = ByteReturn.GetInt(list, SETMODE_MAP.WAKEUP);
             //VFOBandSkip
-            GetIntBitList(list, SETMODE_MAP.VFOBANDSKIP, sET_MODE.VfoBandSkip);
+            GetIntBitList(list, SETMODE_MAP.VFOBANDSKIP, setMode.VfoBandSkip);
             //Flag2
-            sET_MODE.Tone_Search = ByteReturn.GetInt_Bit(list, SETMODE_MAP.TONE_SEARCH);
-            sET_MODE.Scan_Lamp = ByteReturn.GetInt_Bit(list, SETMODE_MAP.SCAN_LAMP);
-            sET_MODE.Vfo = ByteReturn.GetInt_Bit(list, SETMODE_MAP.VFO);
-            sET_MODE.Bank_Link = ByteReturn.GetInt_Bit(list, SETMODE_MAP.BANK_LINK);
-            sET_MODE.Flag2_Wakeup = ByteReturn.GetInt_Bit(list, SETMODE_MAP.FLAG2_WAKEUP);
-            sET_MODE.Ege_Beep = ByteReturn.GetInt_Bit(list, SETMODE_MAP.EGE_BEEP);
-            sET_MODE.Band_Scope = ByteReturn.GetInt_Bit(list, SETMODE_MAP.BAND_SCOPE);
-            sET_MODE.ToneSearch_Mut = ByteReturn.GetInt_Bit(list, SETMODE_MAP.TONESEARCH_MUT);
+            setMode.Tone_Search = ByteReturn.GetInt_Bit(list, SETMODE_MAP.TONE_SEARCH);
+            setMode.Scan_Lamp = ByteReturn.GetInt_Bit(list, SETMODE_MAP.SCAN_LAMP);
+            setMode.Vfo = ByteReturn.GetInt_Bit(list, SETMODE_MAP.VFO);
+            setMode.Bank_Link = ByteReturn.GetInt_Bit(list, SETMODE_MAP.BANK_LINK);
+            setMode.Flag2_Wakeup = ByteReturn.GetInt_Bit(list, SETMODE_MAP.FLAG2_WAKEUP);
+            setMode.Ege_Beep = ByteReturn.GetInt_Bit(list, SETMODE_MAP.EGE_BEEP);
+            setMode.Band_Scope = ByteReturn.GetInt_Bit(list, SETMODE_MAP.BAND_SCOPE);
+            setMode.ToneSearch_Mut = ByteReturn.GetInt_Bit(list, SETMODE_MAP.TONESEARCH_MUT);
             //Flag3
-            sET_MODE.Busy_Led = ByteReturn.GetInt_Bit(list, SETMODE_MAP.BUSY_LED);
-            sET_MODE.Cw = ByteReturn.GetInt_Bit(list, SETMODE_MAP.CW);
-            sET_MODE.CwTr_Led = ByteReturn.GetInt_Bit(list, SETMODE_MAP.CWTR_LED);
-            sET_MODE.SSearch_Mode = ByteReturn.GetInt_Bit(list, SETMODE_MAP.SSEARCH_MODE);
-            sET_MODE.Ch1User_Write = ByteReturn.GetInt_Bit(list, SETMODE_MAP.CH1USER_WRITE);
-            sET_MODE.WriteCh_Mode = ByteReturn.GetInt_Bit(list, SETMODE_MAP.WRITECH_MODE);
+            setMode.Busy_Led = ByteReturn.GetInt_Bit(list, SETMODE_MAP.BUSY_LED);
+            setMode.Cw = ByteReturn.GetInt_Bit(list, SETMODE_MAP.CW);
+            setMode.CwTr_Led = ByteReturn.GetInt_Bit(list, SETMODE_MAP.CWTR_LED);
+            setMode.SSearch_Mode = ByteReturn.GetInt_Bit(list, SETMODE_MAP.SSEARCH_MODE);
+            setMode.Ch1User_Write = ByteReturn.GetInt_Bit(list, SETMODE_MAP.CH1USER_WRITE);
+            setMode.WriteCh_Mode = ByteReturn.GetInt_Bit(list, SETMODE_MAP.WRITECH_MODE);
             // Cw_Lrng is also read as a whole value at line 558. This bit read comes later, so it
             // is the value the model keeps.
-            sET_MODE.Cw_Lrng = ByteReturn.GetInt_Bit(list, SETMODE_MAP.CW_LRNG);
-            sET_MODE.Memory_Write = ByteReturn.GetInt_Bit(list, SETMODE_MAP.MEMORY_WRITE);
+            setMode.Cw_Lrng = ByteReturn.GetInt_Bit(list, SETMODE_MAP.CW_LRNG);
+            setMode.Memory_Write = ByteReturn.GetInt_Bit(list, SETMODE_MAP.MEMORY_WRITE);
             //Flag4
-            sET_MODE.Lock = ByteReturn.GetInt_Bit(list, SETMODE_MAP.LOCK);
-            sET_MODE.Flag5_Pswd = ByteReturn.GetInt_Bit(list, SETMODE_MAP.FLAG5_PSWD);
-            sET_MODE.Temp = ByteReturn.GetInt_Bit(list, SETMODE_MAP.TEMP);
-            sET_MODE.Wx_Alart = ByteReturn.GetInt_Bit(list, SETMODE_MAP.WX_ALART);
-            sET_MODE.Vol_Mode = ByteReturn.GetInt_Bit(list, SETMODE_MAP.VOL_MODE);
-            sET_MODE.Pri_Rvrt = ByteReturn.GetInt_Bit(list, SETMODE_MAP.PRI_RVRT);
-            sET_MODE.Ext_Menu = ByteReturn.GetInt_Bit(list, SETMODE_MAP.EXT_MENU);
+            setMode.Lock = ByteReturn.GetInt_Bit(list, SETMODE_MAP.LOCK);
+            setMode.Flag5_Pswd = ByteReturn.GetInt_Bit(list, SETMODE_MAP.FLAG5_PSWD);
+            setMode.Temp = ByteReturn.GetInt_Bit(list, SETMODE_MAP.TEMP);
+            setMode.Wx_Alart = ByteReturn.GetInt_Bit(list, SETMODE_MAP.WX_ALART);
+            setMode.Vol_Mode = ByteReturn.GetInt_Bit(list, SETMODE_MAP.VOL_MODE);
+            setMode.Pri_Rvrt = ByteReturn.GetInt_Bit(list, SETMODE_MAP.PRI_RVRT);
+            setMode.Ext_Menu = ByteReturn.GetInt_Bit(list, SETMODE_MAP.EXT_MENU);
             //Flag5
-            sET_MODE.Sp_Out = ByteReturn.GetInt_Bit(list, SETMODE_MAP.SP_OUT);
-            sET_MODE.Am_Ant = ByteReturn.GetInt_Bit(list, SETMODE_MAP.AM_ANT);
-            sET_MODE.Fm_Ant = ByteReturn.GetInt_Bit(list, SETMODE_MAP.FM_ANT);
-            sET_MODE.Stereo = ByteReturn.GetInt_Bit(list, SETMODE_MAP.STEREO);
+            setMode.Sp_Out = ByteReturn.GetInt_Bit(list, SETMODE_MAP.SP_OUT);
+            setMode.Am_Ant = ByteReturn.GetInt_Bit(list, SETMODE_MAP.AM_ANT);
+            setMode.Fm_Ant = ByteReturn.GetInt_Bit(list, SETMODE_MAP.FM_ANT);
+            setMode.Stereo = ByteReturn.GetInt_Bit(list, SETMODE_MAP.STEREO);
             //BandScopeSwp_Ch
-            sET_MODE.BandScopeS_Ch = ByteReturn.GetInt(list, SETMODE_MAP.BANDSCOPESWEEP_CH);
+            setMode.BandScopeS_Ch = ByteReturn.GetInt(list, SETMODE_MAP.BANDSCOPESWEEP_CH);
             //BankLink_Set
             int index = SETMODE_MAP.BANKLINK_SET.StartAddress;
             int startbit = SETMODE_MAP.BANKLINK_SET.StartBit;
-            for (int i = 0; i < sET_MODE.BankLink_Set.Length; i++)
+            for (int i = 0; i < setMode.BankLink_Set.Length; i++)
             {
                 MEMORYINDEX tmp = new MEMORYINDEX(index, index, startbit, startbit);
-                sET_MODE.BankLink_Set[i] = ByteReturn.GetInt_Bit(list, tmp);
+                setMode.BankLink_Set[i] = ByteReturn.GetInt_Bit(list, tmp);
                 startbit++;
                 if (7 < startbit)
                 {
@@ -702,51 +702,51 @@ namespace VR160
             }
             //BankLinkCh
             index = SETMODE_MAP.MEMORYBANKCHNO_OFFSET.StartAddress;
-            for (int i = 0; i < sET_MODE.MemoryBankChNo_Offset.Length; i++)
+            for (int i = 0; i < setMode.MemoryBankChNo_Offset.Length; i++)
             {
-                GetBankCh(sET_MODE.MemoryBankChNo_Offset[i], list.GetRange(index, 2));
+                GetBankCh(setMode.MemoryBankChNo_Offset[i], list.GetRange(index, 2));
                 index += 2;
             }
             //TvMemoryCh_No
-            sET_MODE.TvMemoryCh_No = ByteReturn.GetInt2Byte(list, SETMODE_MAP.TVMEMORYCH_NO);
+            setMode.TvMemoryCh_No = ByteReturn.GetInt2Byte(list, SETMODE_MAP.TVMEMORYCH_NO);
             //Wx_No
-            sET_MODE.WxMemoryCh_No = ByteReturn.GetInt2Byte(list, SETMODE_MAP.WXMEMORYCH_NO);
+            setMode.WxMemoryCh_No = ByteReturn.GetInt2Byte(list, SETMODE_MAP.WXMEMORYCH_NO);
             //JR_No
-            sET_MODE.JrMemoryCh_No = ByteReturn.GetInt2Byte(list, SETMODE_MAP.JRMEMORYCH_NO);
+            setMode.JrMemoryCh_No = ByteReturn.GetInt2Byte(list, SETMODE_MAP.JRMEMORYCH_NO);
             //Marine_No
-            sET_MODE.MarineMemoryCh_No = ByteReturn.GetInt2Byte(list, SETMODE_MAP.MARINEMEMORYCH_NO);
+            setMode.MarineMemoryCh_No = ByteReturn.GetInt2Byte(list, SETMODE_MAP.MARINEMEMORYCH_NO);
             //BCL
-            sET_MODE.BclMemoryCh_No = ByteReturn.GetInt2Byte(list, SETMODE_MAP.BCLMEMORYCH_NO);
+            setMode.BclMemoryCh_No = ByteReturn.GetInt2Byte(list, SETMODE_MAP.BCLMEMORYCH_NO);
             //Special_No
-            sET_MODE.SpecialMemoryCh_No = ByteReturn.GetInt2Byte(list, SETMODE_MAP.SPECIALMEMORYCH_NO);
+            setMode.SpecialMemoryCh_No = ByteReturn.GetInt2Byte(list, SETMODE_MAP.SPECIALMEMORYCH_NO);
             //WLessA_No
-            sET_MODE.WLessAMemoryCh_No = ByteReturn.GetInt2Byte(list, SETMODE_MAP.WLAMEMORYCH_NO);
+            setMode.WLessAMemoryCh_No = ByteReturn.GetInt2Byte(list, SETMODE_MAP.WLAMEMORYCH_NO);
             //WLessC_No
-            sET_MODE.WLessCMemoryCh_No = ByteReturn.GetInt2Byte(list, SETMODE_MAP.WLCMEMORYCH_NO);
+            setMode.WLessCMemoryCh_No = ByteReturn.GetInt2Byte(list, SETMODE_MAP.WLCMEMORYCH_NO);
             //Kyukyu_No
-            sET_MODE.KyukyuMemoryCh_No = ByteReturn.GetInt2Byte(list, SETMODE_MAP.KYUKYUMEMORYCH_NO);
+            setMode.KyukyuMemoryCh_No = ByteReturn.GetInt2Byte(list, SETMODE_MAP.KYUKYUMEMORYCH_NO);
             //Shoubou_No
-            sET_MODE.ShoubouMemoryCh_No = ByteReturn.GetInt2Byte(list, SETMODE_MAP.SHOUBOUMEMORYCH_NO);
+            setMode.ShoubouMemoryCh_No = ByteReturn.GetInt2Byte(list, SETMODE_MAP.SHOUBOUMEMORYCH_NO);
         }
 
         /// <summary>
         /// セットモードの更新
         /// </summary>
-        /// <param name="sET_MODE"></param>
+        /// <param name="setMode"></param>
         /// <param name="list"></param>
-        private void SetSetMode(SET_MODE sET_MODE, List<byte> list)
+        private void SetSetMode(SET_MODE setMode, List<byte> list)
         {
             //Flag1
-            ByteReturn.SetInt_Bit(list, sET_MODE.Tv_Att, SETMODE_MAP.TV_ATT);
-            ByteReturn.SetInt_Bit(list, sET_MODE.Wx_Att, SETMODE_MAP.WX_ATT);
-            ByteReturn.SetInt_Bit(list, sET_MODE.Jr_Att, SETMODE_MAP.JR_ATT);
-            ByteReturn.SetInt_Bit(list, sET_MODE.Vhf_Att, SETMODE_MAP.VHF_ATT);
-            ByteReturn.SetInt_Bit(list, sET_MODE.Radio_Att, SETMODE_MAP.RADIO_ATT);
-            ByteReturn.SetInt_Bit(list, sET_MODE.Special_Att, SETMODE_MAP.SPECIAL_ATT);
-            ByteReturn.SetInt_Bit(list, sET_MODE.WMike1_Att, SETMODE_MAP.WMIKE1_ATT);
-            ByteReturn.SetInt_Bit(list, sET_MODE.WMike2_Att, SETMODE_MAP.WMIKE2_ATT);
-            ByteReturn.SetInt_Bit(list, sET_MODE.Kyukyu_Att, SETMODE_MAP.KYUKYU_ATT);
-            ByteReturn.SetInt_Bit(list, sET_MODE.Shoubou_Att, SETMODE_MAP.SHOUBOU_ATT);
+            ByteReturn.SetInt_Bit(list, setMode.Tv_Att, SETMODE_MAP.TV_ATT);
+            ByteReturn.SetInt_Bit(list, setMode.Wx_Att, SETMODE_MAP.WX_ATT);
+            ByteReturn.SetInt_Bit(list, setMode.Jr_Att, SETMODE_MAP.JR_ATT);
+            ByteReturn.SetInt_Bit(list, setMode.Vhf_Att, SETMODE_MAP.VHF_ATT);
+            ByteReturn.SetInt_Bit(list, setMode.Radio_Att, SETMODE_MAP.RADIO_ATT);
+            ByteReturn.SetInt_Bit(list, setMode.Special_Att, SETMODE_MAP.SPECIAL_ATT);
+            ByteReturn.SetInt_Bit(list, setMode.WMike1_Att, SETMODE_MAP.WMIKE1_ATT);
+            ByteReturn.SetInt_Bit(list, setMode.WMike2_Att, SETMODE_MAP.WMIKE2_ATT);
+            ByteReturn.SetInt_Bit(list, setMode.Kyukyu_Att, SETMODE_MAP.KYUKYU_ATT);
+            ByteReturn.SetInt_Bit(list, setMode.Shoubou_Att, SETMODE_MAP.SHOUBOU_ATT);
             ByteReturn.SetInt_Bit(list, 0, SETMODE_MAP.RSV1_ATT);
             ByteReturn.SetInt_Bit(list, 0, SETMODE_MAP.RSV2_ATT);
             ByteReturn.SetInt_Bit(list, 0, SETMODE_MAP.RSV3_ATT);
@@ -754,127 +754,127 @@ namespace VR160
             ByteReturn.SetInt_Bit(list, 0, SETMODE_MAP.RSV5_ATT);
             ByteReturn.SetInt_Bit(list, 0, SETMODE_MAP.RSV6_ATT);
             //Apo
-            ByteReturn.SetInt(list, sET_MODE.Apo, SETMODE_MAP.APO);
+            ByteReturn.SetInt(list, setMode.Apo, SETMODE_MAP.APO);
             ByteReturn.SetInt(list, 0, SETMODE_MAP.RSV2_SETMODE);
             //Bell_Rng
-            ByteReturn.SetInt(list, sET_MODE.Bell_Rng, SETMODE_MAP.BELL_RNG);
+            ByteReturn.SetInt(list, setMode.Bell_Rng, SETMODE_MAP.BELL_RNG);
             //Beep_Level
-            ByteReturn.SetInt(list, sET_MODE.Beep_Level, SETMODE_MAP.BEEP_LEVEL);
+            ByteReturn.SetInt(list, setMode.Beep_Level, SETMODE_MAP.BEEP_LEVEL);
             //Beep_Select
-            ByteReturn.SetInt(list, sET_MODE.Beep_Select, SETMODE_MAP.BEEP_SELECT);
+            ByteReturn.SetInt(list, setMode.Beep_Select, SETMODE_MAP.BEEP_SELECT);
             //Beep_No_User
-            ByteReturn.SetInt(list, sET_MODE.BeepChNo_User, SETMODE_MAP.BEEPCHNO_USER);
+            ByteReturn.SetInt(list, setMode.BeepChNo_User, SETMODE_MAP.BEEPCHNO_USER);
             //Cw_Lrng
-            ByteReturn.SetInt(list, sET_MODE.Cw_Lrng, SETMODE_MAP.CW_LRNG);
-            ByteReturn.SetInt(list, sET_MODE.CwLrng_Speed, SETMODE_MAP.CWLRNG_SPEED);
-            ByteReturn.SetInt(list, sET_MODE.CwLrng_Char, SETMODE_MAP.CWLRNG_CHAR);
-            ByteReturn.SetInt(list, sET_MODE.CwLrng_A, SETMODE_MAP.CWLRNG_A);
-            ByteReturn.SetInt(list, sET_MODE.CwLrng_N, SETMODE_MAP.CWLRNG_N);
-            ByteReturn.SetInt(list, sET_MODE.CwLrng_S, SETMODE_MAP.CWLRNG_S);
-            ByteReturn.SetInt(list, sET_MODE.CwLrng_W, SETMODE_MAP.CWLRNG_W);
+            ByteReturn.SetInt(list, setMode.Cw_Lrng, SETMODE_MAP.CW_LRNG);
+            ByteReturn.SetInt(list, setMode.CwLrng_Speed, SETMODE_MAP.CWLRNG_SPEED);
+            ByteReturn.SetInt(list, setMode.CwLrng_Char, SETMODE_MAP.CWLRNG_CHAR);
+            ByteReturn.SetInt(list, setMode.CwLrng_A, SETMODE_MAP.CWLRNG_A);
+            ByteReturn.SetInt(list, setMode.CwLrng_N, SETMODE_MAP.CWLRNG_N);
+            ByteReturn.SetInt(list, setMode.CwLrng_S, SETMODE_MAP.CWLRNG_S);
+            ByteReturn.SetInt(list, setMode.CwLrng_W, SETMODE_MAP.CWLRNG_W);
             //Cw_Pitch
-            ByteReturn.SetInt(list, sET_MODE.Cw_Pitch, SETMODE_MAP.CW_PITCH);
+            ByteReturn.SetInt(list, setMode.Cw_Pitch, SETMODE_MAP.CW_PITCH);
             //CwTr_Speed
-            ByteReturn.SetInt(list, sET_MODE.CwTr_Speed, SETMODE_MAP.CWTR_SPEED);
+            ByteReturn.SetInt(list, setMode.CwTr_Speed, SETMODE_MAP.CWTR_SPEED);
             //CwTtr_Mode
-            ByteReturn.SetInt(list, sET_MODE.CwTr_Mode, SETMODE_MAP.CWTR_MODE);
+            ByteReturn.SetInt(list, setMode.CwTr_Mode, SETMODE_MAP.CWTR_MODE);
             //Ch_Counter
-            ByteReturn.SetInt(list, sET_MODE.Ch_Counter, SETMODE_MAP.CH_COUNTER);
+            ByteReturn.SetInt(list, setMode.Ch_Counter, SETMODE_MAP.CH_COUNTER);
             // SetMemoryInit's second argument is the value written and its third is the byte
             // count, so this zeroes 2 bytes at RSV5.
             SetMemoryInit(list, 0, 2, SETMODE_MAP.RSV5);
             //Acc_Select
-            ByteReturn.SetInt(list, sET_MODE.Acc_Select, SETMODE_MAP.ACC_SELECT);
+            ByteReturn.SetInt(list, setMode.Acc_Select, SETMODE_MAP.ACC_SELECT);
             //ExtMenu_Mode
             SetMemoryInit(list, 0, 24, SETMODE_MAP.RSV6);
-            SetIntBitList(list, SETMODE_MAP.EXTMENU_MODE, sET_MODE.ExtMenu_Mode);
+            SetIntBitList(list, SETMODE_MAP.EXTMENU_MODE, setMode.ExtMenu_Mode);
             //FW_Key
-            ByteReturn.SetInt(list, sET_MODE.Fw_Key, SETMODE_MAP.FW_KEY);
+            ByteReturn.SetInt(list, setMode.Fw_Key, SETMODE_MAP.FW_KEY);
             //SMeter_Symbol
-            ByteReturn.SetInt(list, sET_MODE.SMeter_Symbol, SETMODE_MAP.SMETER_SYMBOL);
+            ByteReturn.SetInt(list, setMode.SMeter_Symbol, SETMODE_MAP.SMETER_SYMBOL);
             //Lamp_Mode
-            ByteReturn.SetInt(list, sET_MODE.Lamp_Mode, SETMODE_MAP.LAMP_MODE);
+            ByteReturn.SetInt(list, setMode.Lamp_Mode, SETMODE_MAP.LAMP_MODE);
             SetMemoryInit(list, 0, 2, SETMODE_MAP.RSV7);
             //LCD_Contrast
-            ByteReturn.SetInt(list, sET_MODE.Lcd_Contrast, SETMODE_MAP.LCD_CONTRAST);
+            ByteReturn.SetInt(list, setMode.Lcd_Contrast, SETMODE_MAP.LCD_CONTRAST);
             //MemoryCh_Step
-            ByteReturn.SetInt(list, sET_MODE.MemoryCh_Step, SETMODE_MAP.MEMORYCH_STEP);
+            ByteReturn.SetInt(list, setMode.MemoryCh_Step, SETMODE_MAP.MEMORYCH_STEP);
             SetMemoryInit(list, 0, 3, SETMODE_MAP.RSV8);
             //MainNfm_Sql
-            ByteReturn.SetInt(list, sET_MODE.MainNfm_Sql, SETMODE_MAP.MAINNFM_SQL);
-            ByteReturn.SetInt(list, sET_MODE.MainWfm_Sql, SETMODE_MAP.MAINWFM_SQL);
-            ByteReturn.SetInt(list, sET_MODE.RadioAm_Sql, SETMODE_MAP.RADIOAM_SQL);
-            ByteReturn.SetInt(list, sET_MODE.RadioFm_Sql, SETMODE_MAP.RADIOFM_SQL);
+            ByteReturn.SetInt(list, setMode.MainNfm_Sql, SETMODE_MAP.MAINNFM_SQL);
+            ByteReturn.SetInt(list, setMode.MainWfm_Sql, SETMODE_MAP.MAINWFM_SQL);
+            ByteReturn.SetInt(list, setMode.RadioAm_Sql, SETMODE_MAP.RADIOAM_SQL);
+            ByteReturn.SetInt(list, setMode.RadioFm_Sql, SETMODE_MAP.RADIOFM_SQL);
             //On_Timer
-            ByteReturn.SetInt(list, sET_MODE.On_Timer, SETMODE_MAP.ON_TIMER);
+            ByteReturn.SetInt(list, setMode.On_Timer, SETMODE_MAP.ON_TIMER);
             //Opn_Mesage
-            ByteReturn.SetInt(list, sET_MODE.Opn_Mesage, SETMODE_MAP.OPN_MESAGE);
+            ByteReturn.SetInt(list, setMode.Opn_Mesage, SETMODE_MAP.OPN_MESAGE);
             //OpnMessage_Chr
-            SetIntList(list, SETMODE_MAP.OPNMESSAGE_CHR, sET_MODE.OpnMessage_Chr);
+            SetIntList(list, SETMODE_MAP.OPNMESSAGE_CHR, setMode.OpnMessage_Chr);
             SetMemoryInit(list, 0, 4, SETMODE_MAP.RSV9);
             //Pswd
-            SetIntList(list, SETMODE_MAP.PSWD, sET_MODE.Pswd);
+            SetIntList(list, SETMODE_MAP.PSWD, setMode.Pswd);
             //Pri_Time
-            ByteReturn.SetInt(list, sET_MODE.Pri_Time, SETMODE_MAP.PRI_TIME);
+            ByteReturn.SetInt(list, setMode.Pri_Time, SETMODE_MAP.PRI_TIME);
             SetMemoryInit(list, 0, 1, SETMODE_MAP.RSV11);
             //Rx_Save
-            ByteReturn.SetInt(list, sET_MODE.Rx_Save, SETMODE_MAP.RX_SAVE);
+            ByteReturn.SetInt(list, setMode.Rx_Save, SETMODE_MAP.RX_SAVE);
             //Scan_Resume
-            ByteReturn.SetInt(list, sET_MODE.Scan_Resume, SETMODE_MAP.SCAN_RESUME);
+            ByteReturn.SetInt(list, setMode.Scan_Resume, SETMODE_MAP.SCAN_RESUME);
             //Scan_Restart
-            ByteReturn.SetInt(list, sET_MODE.Scan_Restart, SETMODE_MAP.SCAN_RESTART);
+            ByteReturn.SetInt(list, setMode.Scan_Restart, SETMODE_MAP.SCAN_RESTART);
             //Af_Dual
-            ByteReturn.SetInt(list, sET_MODE.Af_Dual, SETMODE_MAP.AF_DUAL);
+            ByteReturn.SetInt(list, setMode.Af_Dual, SETMODE_MAP.AF_DUAL);
             SetMemoryInit(list, 0, 2, SETMODE_MAP.RSV12);
             //Wakeup
-            ByteReturn.SetInt(list, sET_MODE.Wakeup, SETMODE_MAP.WAKEUP);
+            ByteReturn.SetInt(list, setMode.Wakeup, SETMODE_MAP.WAKEUP);
             // The 44 bytes at VFOBANDSKIP are cleared to 0 first, because SetIntBitList only
             // writes one bit per element and would otherwise leave the remaining bits at 1.
             SetMemoryInit(list, 0, 44, SETMODE_MAP.VFOBANDSKIP);
             //VFOBandSkip
-            SetIntBitList(list, SETMODE_MAP.VFOBANDSKIP, sET_MODE.VfoBandSkip);
+            SetIntBitList(list, SETMODE_MAP.VFOBANDSKIP, setMode.VfoBandSkip);
             //Flag2
-            ByteReturn.SetInt_Bit(list, sET_MODE.Tone_Search, SETMODE_MAP.TONE_SEARCH);
-            ByteReturn.SetInt_Bit(list, sET_MODE.Scan_Lamp, SETMODE_MAP.SCAN_LAMP);
-            ByteReturn.SetInt_Bit(list, sET_MODE.Vfo, SETMODE_MAP.VFO);
-            ByteReturn.SetInt_Bit(list, sET_MODE.Bank_Link, SETMODE_MAP.BANK_LINK);
-            ByteReturn.SetInt_Bit(list, sET_MODE.Flag2_Wakeup, SETMODE_MAP.FLAG2_WAKEUP);
-            ByteReturn.SetInt_Bit(list, sET_MODE.Ege_Beep, SETMODE_MAP.EGE_BEEP);
-            ByteReturn.SetInt_Bit(list, sET_MODE.Band_Scope, SETMODE_MAP.BAND_SCOPE);
-            ByteReturn.SetInt_Bit(list, sET_MODE.ToneSearch_Mut, SETMODE_MAP.TONESEARCH_MUT);
+            ByteReturn.SetInt_Bit(list, setMode.Tone_Search, SETMODE_MAP.TONE_SEARCH);
+            ByteReturn.SetInt_Bit(list, setMode.Scan_Lamp, SETMODE_MAP.SCAN_LAMP);
+            ByteReturn.SetInt_Bit(list, setMode.Vfo, SETMODE_MAP.VFO);
+            ByteReturn.SetInt_Bit(list, setMode.Bank_Link, SETMODE_MAP.BANK_LINK);
+            ByteReturn.SetInt_Bit(list, setMode.Flag2_Wakeup, SETMODE_MAP.FLAG2_WAKEUP);
+            ByteReturn.SetInt_Bit(list, setMode.Ege_Beep, SETMODE_MAP.EGE_BEEP);
+            ByteReturn.SetInt_Bit(list, setMode.Band_Scope, SETMODE_MAP.BAND_SCOPE);
+            ByteReturn.SetInt_Bit(list, setMode.ToneSearch_Mut, SETMODE_MAP.TONESEARCH_MUT);
             //Flag3
-            ByteReturn.SetInt_Bit(list, sET_MODE.Busy_Led, SETMODE_MAP.BUSY_LED);
-            ByteReturn.SetInt_Bit(list, sET_MODE.Cw, SETMODE_MAP.CW);
-            ByteReturn.SetInt_Bit(list, sET_MODE.CwTr_Led, SETMODE_MAP.CWTR_LED);
-            ByteReturn.SetInt_Bit(list, sET_MODE.SSearch_Mode, SETMODE_MAP.SSEARCH_MODE);
-            ByteReturn.SetInt_Bit(list, sET_MODE.Ch1User_Write, SETMODE_MAP.CH1USER_WRITE);
-            ByteReturn.SetInt_Bit(list, sET_MODE.WriteCh_Mode, SETMODE_MAP.WRITECH_MODE);
+            ByteReturn.SetInt_Bit(list, setMode.Busy_Led, SETMODE_MAP.BUSY_LED);
+            ByteReturn.SetInt_Bit(list, setMode.Cw, SETMODE_MAP.CW);
+            ByteReturn.SetInt_Bit(list, setMode.CwTr_Led, SETMODE_MAP.CWTR_LED);
+            ByteReturn.SetInt_Bit(list, setMode.SSearch_Mode, SETMODE_MAP.SSEARCH_MODE);
+            ByteReturn.SetInt_Bit(list, setMode.Ch1User_Write, SETMODE_MAP.CH1USER_WRITE);
+            ByteReturn.SetInt_Bit(list, setMode.WriteCh_Mode, SETMODE_MAP.WRITECH_MODE);
             // Cw_Lrng is written twice: once as a whole value at line 726 and again here as a bit
             // at the same SETMODE_MAP.CW_LRNG index. This later bit write decides the final bits.
-            ByteReturn.SetInt_Bit(list, sET_MODE.Cw_Lrng, SETMODE_MAP.CW_LRNG);
-            ByteReturn.SetInt_Bit(list, sET_MODE.Memory_Write, SETMODE_MAP.MEMORY_WRITE);
+            ByteReturn.SetInt_Bit(list, setMode.Cw_Lrng, SETMODE_MAP.CW_LRNG);
+            ByteReturn.SetInt_Bit(list, setMode.Memory_Write, SETMODE_MAP.MEMORY_WRITE);
             //Flag4
-            ByteReturn.SetInt_Bit(list, sET_MODE.Lock, SETMODE_MAP.LOCK);
-            ByteReturn.SetInt_Bit(list, sET_MODE.Flag5_Pswd, SETMODE_MAP.FLAG5_PSWD);
-            ByteReturn.SetInt_Bit(list, sET_MODE.Temp, SETMODE_MAP.TEMP);
-            ByteReturn.SetInt_Bit(list, sET_MODE.Wx_Alart, SETMODE_MAP.WX_ALART);
-            ByteReturn.SetInt_Bit(list, sET_MODE.Vol_Mode, SETMODE_MAP.VOL_MODE);
-            ByteReturn.SetInt_Bit(list, sET_MODE.Pri_Rvrt, SETMODE_MAP.PRI_RVRT);
-            ByteReturn.SetInt_Bit(list, sET_MODE.Ext_Menu, SETMODE_MAP.EXT_MENU);
+            ByteReturn.SetInt_Bit(list, setMode.Lock, SETMODE_MAP.LOCK);
+            ByteReturn.SetInt_Bit(list, setMode.Flag5_Pswd, SETMODE_MAP.FLAG5_PSWD);
+            ByteReturn.SetInt_Bit(list, setMode.Temp, SETMODE_MAP.TEMP);
+            ByteReturn.SetInt_Bit(list, setMode.Wx_Alart, SETMODE_MAP.WX_ALART);
+            ByteReturn.SetInt_Bit(list, setMode.Vol_Mode, SETMODE_MAP.VOL_MODE);
+            ByteReturn.SetInt_Bit(list, setMode.Pri_Rvrt, SETMODE_MAP.PRI_RVRT);
+            ByteReturn.SetInt_Bit(list, setMode.Ext_Menu, SETMODE_MAP.EXT_MENU);
             //Flag5
-            ByteReturn.SetInt_Bit(list, sET_MODE.Sp_Out, SETMODE_MAP.SP_OUT);
-            ByteReturn.SetInt_Bit(list, sET_MODE.Am_Ant, SETMODE_MAP.AM_ANT);
-            ByteReturn.SetInt_Bit(list, sET_MODE.Fm_Ant, SETMODE_MAP.FM_ANT);
-            ByteReturn.SetInt_Bit(list, sET_MODE.Stereo, SETMODE_MAP.STEREO);
+            ByteReturn.SetInt_Bit(list, setMode.Sp_Out, SETMODE_MAP.SP_OUT);
+            ByteReturn.SetInt_Bit(list, setMode.Am_Ant, SETMODE_MAP.AM_ANT);
+            ByteReturn.SetInt_Bit(list, setMode.Fm_Ant, SETMODE_MAP.FM_ANT);
+            ByteReturn.SetInt_Bit(list, setMode.Stereo, SETMODE_MAP.STEREO);
             //BandScopeSwp_Ch
-            ByteReturn.SetInt(list, sET_MODE.BandScopeS_Ch, SETMODE_MAP.BANDSCOPESWEEP_CH);
+            ByteReturn.SetInt(list, setMode.BandScopeS_Ch, SETMODE_MAP.BANDSCOPESWEEP_CH);
             //BankLink_Set
             int index = SETMODE_MAP.BANKLINK_SET.StartAddress;
             int startbit = SETMODE_MAP.BANKLINK_SET.StartBit;
-            for (int i = 0; i < sET_MODE.BankLink_Set.Length; i++)
+            for (int i = 0; i < setMode.BankLink_Set.Length; i++)
             {
                 MEMORYINDEX tmp = new MEMORYINDEX(index, index, startbit, startbit);
-                ByteReturn.SetInt_Bit(list, sET_MODE.BankLink_Set[i], tmp);
+                ByteReturn.SetInt_Bit(list, setMode.BankLink_Set[i], tmp);
                 startbit++;
                 if (7 < startbit)
                 {
@@ -884,12 +884,12 @@ namespace VR160
             }
             //BankLinkCh
             index = SETMODE_MAP.MEMORYBANKCHNO_OFFSET.StartAddress;
-            for (int i = 0; i < sET_MODE.MemoryBankChNo_Offset.Length; i++)
+            for (int i = 0; i < setMode.MemoryBankChNo_Offset.Length; i++)
             {
                 // Each two-byte BANK record is built in a copy and then copied back byte by byte,
                 // since GetRange does not share storage.
                 List<byte> tmpList = list.GetRange(index, 2);
-                SetBankCh(sET_MODE.MemoryBankChNo_Offset[i], tmpList);
+                SetBankCh(setMode.MemoryBankChNo_Offset[i], tmpList);
                 for (int j = 0; j < tmpList.Count; j++)
                 {
                     list[index + j] = tmpList[j];
@@ -898,25 +898,25 @@ namespace VR160
             }
 
             //TvMemoryCh_No
-            ByteReturn.SetInt2Byte(list, sET_MODE.TvMemoryCh_No, SETMODE_MAP.TVMEMORYCH_NO);
+            ByteReturn.SetInt2Byte(list, setMode.TvMemoryCh_No, SETMODE_MAP.TVMEMORYCH_NO);
             //Wx_No
-            ByteReturn.SetInt2Byte(list, sET_MODE.WxMemoryCh_No, SETMODE_MAP.WXMEMORYCH_NO);
+            ByteReturn.SetInt2Byte(list, setMode.WxMemoryCh_No, SETMODE_MAP.WXMEMORYCH_NO);
             //JR_No
-            ByteReturn.SetInt2Byte(list, sET_MODE.JrMemoryCh_No, SETMODE_MAP.JRMEMORYCH_NO);
+            ByteReturn.SetInt2Byte(list, setMode.JrMemoryCh_No, SETMODE_MAP.JRMEMORYCH_NO);
             //Marine_No
-            ByteReturn.SetInt2Byte(list, sET_MODE.MarineMemoryCh_No, SETMODE_MAP.MARINEMEMORYCH_NO);
+            ByteReturn.SetInt2Byte(list, setMode.MarineMemoryCh_No, SETMODE_MAP.MARINEMEMORYCH_NO);
             //BCL
-            ByteReturn.SetInt2Byte(list, sET_MODE.BclMemoryCh_No, SETMODE_MAP.BCLMEMORYCH_NO);
+            ByteReturn.SetInt2Byte(list, setMode.BclMemoryCh_No, SETMODE_MAP.BCLMEMORYCH_NO);
             //Special_No
-            ByteReturn.SetInt2Byte(list, sET_MODE.SpecialMemoryCh_No, SETMODE_MAP.SPECIALMEMORYCH_NO);
+            ByteReturn.SetInt2Byte(list, setMode.SpecialMemoryCh_No, SETMODE_MAP.SPECIALMEMORYCH_NO);
             //WLessA_No
-            ByteReturn.SetInt2Byte(list, sET_MODE.WLessAMemoryCh_No, SETMODE_MAP.WLAMEMORYCH_NO);
+            ByteReturn.SetInt2Byte(list, setMode.WLessAMemoryCh_No, SETMODE_MAP.WLAMEMORYCH_NO);
             //WLessC_No
-            ByteReturn.SetInt2Byte(list, sET_MODE.WLessCMemoryCh_No, SETMODE_MAP.WLCMEMORYCH_NO);
+            ByteReturn.SetInt2Byte(list, setMode.WLessCMemoryCh_No, SETMODE_MAP.WLCMEMORYCH_NO);
             //Kyukyu_No
-            ByteReturn.SetInt2Byte(list, sET_MODE.KyukyuMemoryCh_No, SETMODE_MAP.KYUKYUMEMORYCH_NO);
+            ByteReturn.SetInt2Byte(list, setMode.KyukyuMemoryCh_No, SETMODE_MAP.KYUKYUMEMORYCH_NO);
             //Shoubou_No
-            ByteReturn.SetInt2Byte(list, sET_MODE.ShoubouMemoryCh_No, SETMODE_MAP.SHOUBOUMEMORYCH_NO);
+            ByteReturn.SetInt2Byte(list, setMode.ShoubouMemoryCh_No, SETMODE_MAP.SHOUBOUMEMORYCH_NO);
             // The 24 reserved bytes at the end of the set-mode area are zeroed last.
             SetMemoryInit(list, 0, 24, SETMODE_MAP.RSV15);
 
@@ -927,18 +927,18 @@ namespace VR160
         /// メモリ情報の初期化
         /// </summary>
         /// <param name="list"></param>
-        /// <param name="p"></param>
-        /// <param name="p_3"></param>
-        /// <param name="mEMORYINDEX"></param>
-        private void SetMemoryInit(List<byte> list, int p, int p_3, MEMORYINDEX mEMORYINDEX)
+        /// <param name="value"></param>
+        /// <param name="count"></param>
+        /// <param name="area"></param>
+        private void SetMemoryInit(List<byte> list, int value, int count, MEMORYINDEX area)
         {
-            // Writes the value p into p_3 consecutive whole bytes, starting at
-            // mEMORYINDEX.StartAddress. The start and end bits of mEMORYINDEX are ignored; each
-            // byte is addressed as bits 7 to 0. With p_3 = 0 nothing is written.
-            for (int i = 0; i < p_3; i++)
+            // Writes value into count consecutive whole bytes, starting at
+            // area.StartAddress. The start and end bits of area are ignored; each
+            // byte is addressed as bits 7 to 0. With count = 0 nothing is written.
+            for (int i = 0; i < count; i++)
             {
-                MEMORYINDEX tmp = new MEMORYINDEX(mEMORYINDEX.StartAddress + i, mEMORYINDEX.StartAddress + i, 7, 0);
-                ByteReturn.SetInt(list, p, tmp);
+                MEMORYINDEX tmp = new MEMORYINDEX(area.StartAddress + i, area.StartAddress + i, 7, 0);
+                ByteReturn.SetInt(list, value, tmp);
             }
         }
 
@@ -964,16 +964,16 @@ namespace VR160
         /// <summary>
         /// テレビメモリ・Wxメモリ情報の取得
         /// </summary>
-        /// <param name="mEMORY_AN"></param>
+        /// <param name="memoryAns"></param>
         /// <param name="srcByte"></param>
-        private void GetTvMemoryAN(MEMORY_AN[] mEMORY_AN, List<byte> srcByte)
+        private void GetTvMemoryAN(MEMORY_AN[] memoryAns, List<byte> srcByte)
         {
             // Records are 9 bytes each, packed with no gap, so the source range must hold at least
             // 9 times the array length in bytes.
             int index = 0;
-            for (int i = 0; i < mEMORY_AN.Length; i++)
+            for (int i = 0; i < memoryAns.Length; i++)
             {
-                GetMemoryAn(mEMORY_AN[i], srcByte.GetRange(index, 9));
+                GetMemoryAn(memoryAns[i], srcByte.GetRange(index, 9));
                 index += 9;
             }
         }
@@ -981,29 +981,29 @@ namespace VR160
         /// <summary>
         /// アルファベット文字情報の取得
         /// </summary>
-        /// <param name="mEMORY_AN"></param>
+        /// <param name="memoryAn"></param>
         /// <param name="list"></param>
-        private void GetMemoryAn(MEMORY_AN mEMORY_AN, List<byte> list)
+        private void GetMemoryAn(MEMORY_AN memoryAn, List<byte> list)
         {
             // The name characters come from MEMORYAN_MAP.MEMORYAN within the 9-byte record, and
             // OnOff is a single bit in the same record.
-            GetIntList(list, MEMORYAN_MAP.MEMORYAN, mEMORY_AN.AN);
-            mEMORY_AN.OnOff = ByteReturn.GetInt_Bit(list, MEMORYAN_MAP.ONOFF);
+            GetIntList(list, MEMORYAN_MAP.MEMORYAN, memoryAn.AN);
+            memoryAn.OnOff = ByteReturn.GetInt_Bit(list, MEMORYAN_MAP.ONOFF);
         }
 
         /// <summary>
         /// バンクネーム情報の取得
         /// </summary>
-        /// <param name="nAME_AN"></param>
+        /// <param name="nameAns"></param>
         /// <param name="srcByte"></param>
-        private void GetBankNameAN(NAME_AN[] nAME_AN, List<byte> srcByte)
+        private void GetBankNameAN(NAME_AN[] nameAns, List<byte> srcByte)
         {
             // Bank names are packed as 6-byte records, so the range must hold 6 times the array
             // length in bytes.
             int index = 0;
-            for (int i = 0; i < nAME_AN.Length; i++)
+            for (int i = 0; i < nameAns.Length; i++)
             {
-                GetNameAn(nAME_AN[i], srcByte.GetRange(index, 6));
+                GetNameAn(nameAns[i], srcByte.GetRange(index, 6));
                 index += 6;
             }
         }
@@ -1011,11 +1011,11 @@ namespace VR160
         /// <summary>
         /// バンクネーム文字情報の取得
         /// </summary>
-        /// <param name="nAME_AN"></param>
+        /// <param name="nameAn"></param>
         /// <param name="list"></param>
-        private void GetNameAn(NAME_AN nAME_AN, List<byte> list)
+        private void GetNameAn(NAME_AN nameAn, List<byte> list)
         {
-            GetIntList(list, NAMEAN_MAP.NAMEAN, nAME_AN.AN);
+            GetIntList(list, NAMEAN_MAP.NAMEAN, nameAn.AN);
         }
 
         /// <summary>
@@ -1044,17 +1044,17 @@ namespace VR160
         /// <summary>
         /// テレビメモリ・Wxメモリ情報の設定
         /// </summary>
-        /// <param name="mEMORY_AN"></param>
+        /// <param name="memoryAns"></param>
         /// <param name="srcByte"></param>
-        private void SetMemoryAN(MEMORY_AN[] mEMORY_AN, List<byte> srcByte)
+        private void SetMemoryAN(MEMORY_AN[] memoryAns, List<byte> srcByte)
         {
             int index = 0;
-            for (int i = 0; i < mEMORY_AN.Length; i++)
+            for (int i = 0; i < memoryAns.Length; i++)
             {
                 // Each 9-byte record is filled in a copy and written back at the same offset
                 // before moving on.
                 List<byte> tmpList = srcByte.GetRange(index, 9);
-                SetMemoryAn(mEMORY_AN[i], tmpList);
+                SetMemoryAn(memoryAns[i], tmpList);
                 ListCopy(srcByte, tmpList, index);
 
                 index += 9;
@@ -1064,37 +1064,37 @@ namespace VR160
         /// <summary>
         /// アルファベット文字情報の設定
         /// </summary>
-        /// <param name="mEMORY_AN"></param>
+        /// <param name="memoryAn"></param>
         /// <param name="list"></param>
-        private void SetMemoryAn(MEMORY_AN mEMORY_AN, List<byte> list)
+        private void SetMemoryAn(MEMORY_AN memoryAn, List<byte> list)
         {
             // Each character takes one whole byte, so the AN array must fit inside the 9-byte
             // record from MEMORYAN.StartAddress onward.
             int index = MEMORYAN_MAP.MEMORYAN.StartAddress;
-            for (int i = 0; i < mEMORY_AN.AN.Length; i++)
+            for (int i = 0; i < memoryAn.AN.Length; i++)
             {
                 MEMORYINDEX memoryIndex = new MEMORYINDEX(index, index, 7, 0);
-                ByteReturn.SetInt(list, mEMORY_AN.AN[i], memoryIndex);
+                ByteReturn.SetInt(list, memoryAn.AN[i], memoryIndex);
                 index++;
             }
             // OnOff is written after the characters. If its bit lies in a character byte, this
             // write changes that bit after the character was stored.
-            ByteReturn.SetInt_Bit(list, mEMORY_AN.OnOff, MEMORYAN_MAP.ONOFF);
+            ByteReturn.SetInt_Bit(list, memoryAn.OnOff, MEMORYAN_MAP.ONOFF);
         }
 
         /// <summary>
         /// バンクネーム情報の設定
         /// </summary>
-        /// <param name="nAME_AN"></param>
+        /// <param name="nameAns"></param>
         /// <param name="srcByte"></param>
-        private void SetBankNameAN(NAME_AN[] nAME_AN, List<byte> srcByte)
+        private void SetBankNameAN(NAME_AN[] nameAns, List<byte> srcByte)
         {
             int index = 0;
-            for (int i = 0; i < nAME_AN.Length; i++)
+            for (int i = 0; i < nameAns.Length; i++)
             {
                 // Each bank name is built in a 6-byte copy and then copied back.
                 List<byte> tmpList = srcByte.GetRange(index, 6);
-                SetNameAn(nAME_AN[i], tmpList);
+                SetNameAn(nameAns[i], tmpList);
                 ListCopy(srcByte, tmpList, index);
                 index += 6;
             }
@@ -1103,15 +1103,15 @@ namespace VR160
         /// <summary>
         /// バンクネーム文字情報の設定
         /// </summary>
-        /// <param name="nAME_AN"></param>
+        /// <param name="nameAn"></param>
         /// <param name="list"></param>
-        private void SetNameAn(NAME_AN nAME_AN, List<byte> list)
+        private void SetNameAn(NAME_AN nameAn, List<byte> list)
         {
             int index = NAMEAN_MAP.NAMEAN.StartAddress;
-            for (int i = 0; i < nAME_AN.AN.Length; i++)
+            for (int i = 0; i < nameAn.AN.Length; i++)
             {
                 MEMORYINDEX memoryIndex = new MEMORYINDEX(index, index, 7, 0);
-                ByteReturn.SetInt(list, nAME_AN.AN[i], memoryIndex);
+                ByteReturn.SetInt(list, nameAn.AN[i], memoryIndex);
                 index++;
             }
         }
@@ -1134,43 +1134,43 @@ namespace VR160
         /// <summary>
         /// ビット情報を16進数に変換する
         /// </summary>
-        /// <param name="vFOMEMORYCH_FORMAT"></param>
+        /// <param name="chFormat"></param>
         /// <param name="list"></param>
-        private void GetVFOChFormat(VFOMEMORYCH_FORMAT vFOMEMORYCH_FORMAT, List<byte> list)
+        private void GetVFOChFormat(VFOMEMORYCH_FORMAT chFormat, List<byte> list)
         {
             // The same 20-byte layout is also used for memory, skip and PMS channels, via
             // GetMemoryCH.
-            vFOMEMORYCH_FORMAT.RefFreq_Rx = ByteReturn.GetInt_Bit(list, VFOMEMORYCHFORMAT_MAP.REFFREQ_RX);
-            vFOMEMORYCH_FORMAT.RefFreq_Tx = ByteReturn.GetInt_Bit(list, VFOMEMORYCHFORMAT_MAP.REFFREQ_TX);
-            vFOMEMORYCH_FORMAT.Clock_Shift = ByteReturn.GetInt_Bit(list, VFOMEMORYCHFORMAT_MAP.CLOCK_SHIFT);
-            vFOMEMORYCH_FORMAT.Half_Dev = ByteReturn.GetInt_Bit(list, VFOMEMORYCHFORMAT_MAP.HALF_DEV);
-            vFOMEMORYCH_FORMAT.Step_Change = ByteReturn.GetInt_Bit(list, VFOMEMORYCHFORMAT_MAP.STEP_CHANGE);
-            vFOMEMORYCH_FORMAT.Step = ByteReturn.GetInt_Bit(list, VFOMEMORYCHFORMAT_MAP.STEP);
-            vFOMEMORYCH_FORMAT.Rpt_Shift = ByteReturn.GetInt_Bit(list, VFOMEMORYCHFORMAT_MAP.RPT_SHIFT);
-            vFOMEMORYCH_FORMAT.Mode = ByteReturn.GetInt_Bit(list, VFOMEMORYCHFORMAT_MAP.MODE);
-            vFOMEMORYCH_FORMAT.Rx_Freq_100M = ByteReturn.GetInt_Bit(list, VFOMEMORYCHFORMAT_MAP.RX_FREQ_100M);
-            vFOMEMORYCH_FORMAT.Rx_Freq_10M = ByteReturn.GetInt_Bit(list, VFOMEMORYCHFORMAT_MAP.RX_FREQ_10M);
-            vFOMEMORYCH_FORMAT.Rx_Freq_1M = ByteReturn.GetInt_Bit(list, VFOMEMORYCHFORMAT_MAP.RX_FREQ_1M);
-            vFOMEMORYCH_FORMAT.Rx_Freq_100K = ByteReturn.GetInt_Bit(list, VFOMEMORYCHFORMAT_MAP.RX_FREQ_100K);
-            vFOMEMORYCH_FORMAT.Rx_Freq_10K = ByteReturn.GetInt_Bit(list, VFOMEMORYCHFORMAT_MAP.RX_FREQ_10K);
-            vFOMEMORYCH_FORMAT.Rx_Freq_1K = ByteReturn.GetInt_Bit(list, VFOMEMORYCHFORMAT_MAP.RX_FREQ_1K);
-            vFOMEMORYCH_FORMAT.Sql_Type = ByteReturn.GetInt_Bit(list, VFOMEMORYCHFORMAT_MAP.SQL_TYPE);
-            vFOMEMORYCH_FORMAT.An = ByteReturn.GetInt_Bit(list, VFOMEMORYCHFORMAT_MAP.AN);
-            vFOMEMORYCH_FORMAT.Ghz_1 = ByteReturn.GetInt_Bit(list, VFOMEMORYCHFORMAT_MAP.GHZ_1);
+            chFormat.RefFreq_Rx = ByteReturn.GetInt_Bit(list, VFOMEMORYCHFORMAT_MAP.REFFREQ_RX);
+            chFormat.RefFreq_Tx = ByteReturn.GetInt_Bit(list, VFOMEMORYCHFORMAT_MAP.REFFREQ_TX);
+            chFormat.Clock_Shift = ByteReturn.GetInt_Bit(list, VFOMEMORYCHFORMAT_MAP.CLOCK_SHIFT);
+            chFormat.Half_Dev = ByteReturn.GetInt_Bit(list, VFOMEMORYCHFORMAT_MAP.HALF_DEV);
+            chFormat.Step_Change = ByteReturn.GetInt_Bit(list, VFOMEMORYCHFORMAT_MAP.STEP_CHANGE);
+            chFormat.Step = ByteReturn.GetInt_Bit(list, VFOMEMORYCHFORMAT_MAP.STEP);
+            chFormat.Rpt_Shift = ByteReturn.GetInt_Bit(list, VFOMEMORYCHFORMAT_MAP.RPT_SHIFT);
+            chFormat.Mode = ByteReturn.GetInt_Bit(list, VFOMEMORYCHFORMAT_MAP.MODE);
+            chFormat.Rx_Freq_100M = ByteReturn.GetInt_Bit(list, VFOMEMORYCHFORMAT_MAP.RX_FREQ_100M);
+            chFormat.Rx_Freq_10M = ByteReturn.GetInt_Bit(list, VFOMEMORYCHFORMAT_MAP.RX_FREQ_10M);
+            chFormat.Rx_Freq_1M = ByteReturn.GetInt_Bit(list, VFOMEMORYCHFORMAT_MAP.RX_FREQ_1M);
+            chFormat.Rx_Freq_100K = ByteReturn.GetInt_Bit(list, VFOMEMORYCHFORMAT_MAP.RX_FREQ_100K);
+            chFormat.Rx_Freq_10K = ByteReturn.GetInt_Bit(list, VFOMEMORYCHFORMAT_MAP.RX_FREQ_10K);
+            chFormat.Rx_Freq_1K = ByteReturn.GetInt_Bit(list, VFOMEMORYCHFORMAT_MAP.RX_FREQ_1K);
+            chFormat.Sql_Type = ByteReturn.GetInt_Bit(list, VFOMEMORYCHFORMAT_MAP.SQL_TYPE);
+            chFormat.An = ByteReturn.GetInt_Bit(list, VFOMEMORYCHFORMAT_MAP.AN);
+            chFormat.Ghz_1 = ByteReturn.GetInt_Bit(list, VFOMEMORYCHFORMAT_MAP.GHZ_1);
             // The Ans array takes one whole byte per element, starting at
             // VFOMEMORYCHFORMAT_MAP.ANS.
-            GetIntList(list, VFOMEMORYCHFORMAT_MAP.ANS, vFOMEMORYCH_FORMAT.Ans);
-            vFOMEMORYCH_FORMAT.BandType = ByteReturn.GetInt(list, VFOMEMORYCHFORMAT_MAP.BAND_TYPE);
-            vFOMEMORYCH_FORMAT.Tone_Freq = ByteReturn.GetInt(list, VFOMEMORYCHFORMAT_MAP.TONE_FREQ);
-            vFOMEMORYCH_FORMAT.Dcs_Code = ByteReturn.GetInt(list, VFOMEMORYCHFORMAT_MAP.DCS_CODE);
-            vFOMEMORYCH_FORMAT.Pr_Frq = ByteReturn.GetInt_Bit(list, VFOMEMORYCHFORMAT_MAP.PR_FRQ);
-            vFOMEMORYCH_FORMAT.Dcs_Rv = ByteReturn.GetInt_Bit(list, VFOMEMORYCHFORMAT_MAP.DCS_RV);
-            vFOMEMORYCH_FORMAT.SMeter_Sql = ByteReturn.GetInt(list, VFOMEMORYCHFORMAT_MAP.SMETER_SQL);
-            vFOMEMORYCH_FORMAT.Bell = ByteReturn.GetInt_Bit(list, VFOMEMORYCHFORMAT_MAP.BELL);
-            vFOMEMORYCH_FORMAT.Auto_Mode = ByteReturn.GetInt_Bit(list, VFOMEMORYCHFORMAT_MAP.AUTO_MODE);
-            vFOMEMORYCH_FORMAT.Auto_Step = ByteReturn.GetInt_Bit(list, VFOMEMORYCHFORMAT_MAP.AUTO_STEP);
-            vFOMEMORYCH_FORMAT.Att = ByteReturn.GetInt_Bit(list, VFOMEMORYCHFORMAT_MAP.ATT);
-            vFOMEMORYCH_FORMAT.RadioIc_Rx = ByteReturn.GetInt_Bit(list, VFOMEMORYCHFORMAT_MAP.RADIOIC_RX);
+            GetIntList(list, VFOMEMORYCHFORMAT_MAP.ANS, chFormat.Ans);
+            chFormat.BandType = ByteReturn.GetInt(list, VFOMEMORYCHFORMAT_MAP.BAND_TYPE);
+            chFormat.Tone_Freq = ByteReturn.GetInt(list, VFOMEMORYCHFORMAT_MAP.TONE_FREQ);
+            chFormat.Dcs_Code = ByteReturn.GetInt(list, VFOMEMORYCHFORMAT_MAP.DCS_CODE);
+            chFormat.Pr_Frq = ByteReturn.GetInt_Bit(list, VFOMEMORYCHFORMAT_MAP.PR_FRQ);
+            chFormat.Dcs_Rv = ByteReturn.GetInt_Bit(list, VFOMEMORYCHFORMAT_MAP.DCS_RV);
+            chFormat.SMeter_Sql = ByteReturn.GetInt(list, VFOMEMORYCHFORMAT_MAP.SMETER_SQL);
+            chFormat.Bell = ByteReturn.GetInt_Bit(list, VFOMEMORYCHFORMAT_MAP.BELL);
+            chFormat.Auto_Mode = ByteReturn.GetInt_Bit(list, VFOMEMORYCHFORMAT_MAP.AUTO_MODE);
+            chFormat.Auto_Step = ByteReturn.GetInt_Bit(list, VFOMEMORYCHFORMAT_MAP.AUTO_STEP);
+            chFormat.Att = ByteReturn.GetInt_Bit(list, VFOMEMORYCHFORMAT_MAP.ATT);
+            chFormat.RadioIc_Rx = ByteReturn.GetInt_Bit(list, VFOMEMORYCHFORMAT_MAP.RADIOIC_RX);
         }
 
         /// <summary>
@@ -1193,52 +1193,52 @@ namespace VR160
         /// <summary>
         /// ビット情報を16進数に変換する
         /// </summary>
-        /// <param name="vFOMEMORYCH_FORMAT"></param>
+        /// <param name="chFormat"></param>
         /// <param name="list"></param>
-        private void SetVFOChFormat(VFOMEMORYCH_FORMAT vFOMEMORYCH_FORMAT, List<byte> list)
+        private void SetVFOChFormat(VFOMEMORYCH_FORMAT chFormat, List<byte> list)
         {
             // The whole 20-byte record is zeroed before any field is set. Bits that no field
             // covers therefore end up 0 instead of the 0xFF pre-fill. This relies on REFFREQ_RX
             // starting at offset 0 of the record.
             SetMemoryInit(list, 0, 20, VFOMEMORYCHFORMAT_MAP.REFFREQ_RX);
 
-            ByteReturn.SetInt_Bit(list, vFOMEMORYCH_FORMAT.RefFreq_Rx, VFOMEMORYCHFORMAT_MAP.REFFREQ_RX);
-            ByteReturn.SetInt_Bit(list, vFOMEMORYCH_FORMAT.RefFreq_Tx, VFOMEMORYCHFORMAT_MAP.REFFREQ_TX);
-            ByteReturn.SetInt_Bit(list, vFOMEMORYCH_FORMAT.Clock_Shift, VFOMEMORYCHFORMAT_MAP.CLOCK_SHIFT);
-            ByteReturn.SetInt_Bit(list, vFOMEMORYCH_FORMAT.Half_Dev, VFOMEMORYCHFORMAT_MAP.HALF_DEV);
-            ByteReturn.SetInt_Bit(list, vFOMEMORYCH_FORMAT.Step_Change, VFOMEMORYCHFORMAT_MAP.STEP_CHANGE);
-            ByteReturn.SetInt_Bit(list, vFOMEMORYCH_FORMAT.Step, VFOMEMORYCHFORMAT_MAP.STEP);
-            ByteReturn.SetInt_Bit(list, vFOMEMORYCH_FORMAT.Rpt_Shift, VFOMEMORYCHFORMAT_MAP.RPT_SHIFT);
-            ByteReturn.SetInt_Bit(list, vFOMEMORYCH_FORMAT.Mode, VFOMEMORYCHFORMAT_MAP.MODE);
-            ByteReturn.SetInt_Bit(list, vFOMEMORYCH_FORMAT.Rx_Freq_100M, VFOMEMORYCHFORMAT_MAP.RX_FREQ_100M);
-            ByteReturn.SetInt_Bit(list, vFOMEMORYCH_FORMAT.Rx_Freq_10M, VFOMEMORYCHFORMAT_MAP.RX_FREQ_10M);
-            ByteReturn.SetInt_Bit(list, vFOMEMORYCH_FORMAT.Rx_Freq_1M, VFOMEMORYCHFORMAT_MAP.RX_FREQ_1M);
-            ByteReturn.SetInt_Bit(list, vFOMEMORYCH_FORMAT.Rx_Freq_100K, VFOMEMORYCHFORMAT_MAP.RX_FREQ_100K);
-            ByteReturn.SetInt_Bit(list, vFOMEMORYCH_FORMAT.Rx_Freq_10K, VFOMEMORYCHFORMAT_MAP.RX_FREQ_10K);
-            ByteReturn.SetInt_Bit(list, vFOMEMORYCH_FORMAT.Rx_Freq_1K, VFOMEMORYCHFORMAT_MAP.RX_FREQ_1K);
-            ByteReturn.SetInt_Bit(list, vFOMEMORYCH_FORMAT.Sql_Type, VFOMEMORYCHFORMAT_MAP.SQL_TYPE);
-            ByteReturn.SetInt_Bit(list, vFOMEMORYCH_FORMAT.An, VFOMEMORYCHFORMAT_MAP.AN);
-            ByteReturn.SetInt_Bit(list, vFOMEMORYCH_FORMAT.Ghz_1, VFOMEMORYCHFORMAT_MAP.GHZ_1);
+            ByteReturn.SetInt_Bit(list, chFormat.RefFreq_Rx, VFOMEMORYCHFORMAT_MAP.REFFREQ_RX);
+            ByteReturn.SetInt_Bit(list, chFormat.RefFreq_Tx, VFOMEMORYCHFORMAT_MAP.REFFREQ_TX);
+            ByteReturn.SetInt_Bit(list, chFormat.Clock_Shift, VFOMEMORYCHFORMAT_MAP.CLOCK_SHIFT);
+            ByteReturn.SetInt_Bit(list, chFormat.Half_Dev, VFOMEMORYCHFORMAT_MAP.HALF_DEV);
+            ByteReturn.SetInt_Bit(list, chFormat.Step_Change, VFOMEMORYCHFORMAT_MAP.STEP_CHANGE);
+            ByteReturn.SetInt_Bit(list, chFormat.Step, VFOMEMORYCHFORMAT_MAP.STEP);
+            ByteReturn.SetInt_Bit(list, chFormat.Rpt_Shift, VFOMEMORYCHFORMAT_MAP.RPT_SHIFT);
+            ByteReturn.SetInt_Bit(list, chFormat.Mode, VFOMEMORYCHFORMAT_MAP.MODE);
+            ByteReturn.SetInt_Bit(list, chFormat.Rx_Freq_100M, VFOMEMORYCHFORMAT_MAP.RX_FREQ_100M);
+            ByteReturn.SetInt_Bit(list, chFormat.Rx_Freq_10M, VFOMEMORYCHFORMAT_MAP.RX_FREQ_10M);
+            ByteReturn.SetInt_Bit(list, chFormat.Rx_Freq_1M, VFOMEMORYCHFORMAT_MAP.RX_FREQ_1M);
+            ByteReturn.SetInt_Bit(list, chFormat.Rx_Freq_100K, VFOMEMORYCHFORMAT_MAP.RX_FREQ_100K);
+            ByteReturn.SetInt_Bit(list, chFormat.Rx_Freq_10K, VFOMEMORYCHFORMAT_MAP.RX_FREQ_10K);
+            ByteReturn.SetInt_Bit(list, chFormat.Rx_Freq_1K, VFOMEMORYCHFORMAT_MAP.RX_FREQ_1K);
+            ByteReturn.SetInt_Bit(list, chFormat.Sql_Type, VFOMEMORYCHFORMAT_MAP.SQL_TYPE);
+            ByteReturn.SetInt_Bit(list, chFormat.An, VFOMEMORYCHFORMAT_MAP.AN);
+            ByteReturn.SetInt_Bit(list, chFormat.Ghz_1, VFOMEMORYCHFORMAT_MAP.GHZ_1);
             // Ans is written one whole byte per element at consecutive offsets from
             // ANS.StartAddress.
             int index = VFOMEMORYCHFORMAT_MAP.ANS.StartAddress;
-            for (int i = 0; i < vFOMEMORYCH_FORMAT.Ans.Length; i++)
+            for (int i = 0; i < chFormat.Ans.Length; i++)
             {
                 MEMORYINDEX memoryIndex = new MEMORYINDEX(index, index, 7, 0);
-                ByteReturn.SetInt(list, vFOMEMORYCH_FORMAT.Ans[i], memoryIndex);
+                ByteReturn.SetInt(list, chFormat.Ans[i], memoryIndex);
                 index++;
             }
-            ByteReturn.SetInt(list, vFOMEMORYCH_FORMAT.BandType, VFOMEMORYCHFORMAT_MAP.BAND_TYPE);
-            ByteReturn.SetInt(list, vFOMEMORYCH_FORMAT.Tone_Freq, VFOMEMORYCHFORMAT_MAP.TONE_FREQ);
-            ByteReturn.SetInt(list, vFOMEMORYCH_FORMAT.Dcs_Code, VFOMEMORYCHFORMAT_MAP.DCS_CODE);
-            ByteReturn.SetInt_Bit(list, vFOMEMORYCH_FORMAT.Pr_Frq, VFOMEMORYCHFORMAT_MAP.PR_FRQ);
-            ByteReturn.SetInt_Bit(list, vFOMEMORYCH_FORMAT.Dcs_Rv, VFOMEMORYCHFORMAT_MAP.DCS_RV);
-            ByteReturn.SetInt(list, vFOMEMORYCH_FORMAT.SMeter_Sql, VFOMEMORYCHFORMAT_MAP.SMETER_SQL);
-            ByteReturn.SetInt_Bit(list, vFOMEMORYCH_FORMAT.Bell, VFOMEMORYCHFORMAT_MAP.BELL);
-            ByteReturn.SetInt_Bit(list, vFOMEMORYCH_FORMAT.Auto_Mode, VFOMEMORYCHFORMAT_MAP.AUTO_MODE);
-            ByteReturn.SetInt_Bit(list, vFOMEMORYCH_FORMAT.Auto_Step, VFOMEMORYCHFORMAT_MAP.AUTO_STEP);
-            ByteReturn.SetInt_Bit(list, vFOMEMORYCH_FORMAT.Att, VFOMEMORYCHFORMAT_MAP.ATT);
-            ByteReturn.SetInt_Bit(list, vFOMEMORYCH_FORMAT.RadioIc_Rx, VFOMEMORYCHFORMAT_MAP.RADIOIC_RX);
+            ByteReturn.SetInt(list, chFormat.BandType, VFOMEMORYCHFORMAT_MAP.BAND_TYPE);
+            ByteReturn.SetInt(list, chFormat.Tone_Freq, VFOMEMORYCHFORMAT_MAP.TONE_FREQ);
+            ByteReturn.SetInt(list, chFormat.Dcs_Code, VFOMEMORYCHFORMAT_MAP.DCS_CODE);
+            ByteReturn.SetInt_Bit(list, chFormat.Pr_Frq, VFOMEMORYCHFORMAT_MAP.PR_FRQ);
+            ByteReturn.SetInt_Bit(list, chFormat.Dcs_Rv, VFOMEMORYCHFORMAT_MAP.DCS_RV);
+            ByteReturn.SetInt(list, chFormat.SMeter_Sql, VFOMEMORYCHFORMAT_MAP.SMETER_SQL);
+            ByteReturn.SetInt_Bit(list, chFormat.Bell, VFOMEMORYCHFORMAT_MAP.BELL);
+            ByteReturn.SetInt_Bit(list, chFormat.Auto_Mode, VFOMEMORYCHFORMAT_MAP.AUTO_MODE);
+            ByteReturn.SetInt_Bit(list, chFormat.Auto_Step, VFOMEMORYCHFORMAT_MAP.AUTO_STEP);
+            ByteReturn.SetInt_Bit(list, chFormat.Att, VFOMEMORYCHFORMAT_MAP.ATT);
+            ByteReturn.SetInt_Bit(list, chFormat.RadioIc_Rx, VFOMEMORYCHFORMAT_MAP.RADIOIC_RX);
 
         }
         #endregion
@@ -1263,24 +1263,24 @@ namespace VR160
         /// <summary>
         /// メモリー情報の取得
         /// </summary>
-        /// <param name="bANK_CH"></param>
+        /// <param name="bankCh"></param>
         /// <param name="list"></param>
-        private void GetMemoryBank(BANK_CH bANK_CH, List<byte> list)
+        private void GetMemoryBank(BANK_CH bankCh, List<byte> list)
         {
             // BankCHs.Length times 2 must not exceed 200, or GetRange throws.
             int index = 0;
-            for (int i = 0; i < bANK_CH.BankCHs.Length; i++)
+            for (int i = 0; i < bankCh.BankCHs.Length; i++)
             {
-                GetBankCh(bANK_CH.BankCHs[i], list.GetRange(index, 2));
+                GetBankCh(bankCh.BankCHs[i], list.GetRange(index, 2));
                 index += 2;
             }
         }
-        private void GetBankCh(BANK bANK, List<byte> list)
+        private void GetBankCh(BANK bank, List<byte> list)
         {
             // One BANK record holds two fields, Ch and Ch_no, each at its own bit range within the
             // two bytes.
-            bANK.Ch = ByteReturn.GetInt_Bit(list, MEMORYBANKCH_NO_MAP.BANK_CH);
-            bANK.Ch_no = ByteReturn.GetInt_Bit(list, MEMORYBANKCH_NO_MAP.CH_NO);
+            bank.Ch = ByteReturn.GetInt_Bit(list, MEMORYBANKCH_NO_MAP.BANK_CH);
+            bank.Ch_no = ByteReturn.GetInt_Bit(list, MEMORYBANKCH_NO_MAP.CH_NO);
         }
 
         /// <summary>
@@ -1303,23 +1303,23 @@ namespace VR160
         /// <summary>
         /// メモリー情報の設定
         /// </summary>
-        /// <param name="bANK_CH"></param>
+        /// <param name="bankCh"></param>
         /// <param name="list"></param>
-        private void SetMemoryBank(BANK_CH bANK_CH, List<byte> list)
+        private void SetMemoryBank(BANK_CH bankCh, List<byte> list)
         {
             int index = 0;
-            for (int i = 0; i < bANK_CH.BankCHs.Length; i++)
+            for (int i = 0; i < bankCh.BankCHs.Length; i++)
             {
                 List<byte> tmpList = list.GetRange(index, 2);
-                SetBankCh(bANK_CH.BankCHs[i], tmpList);
+                SetBankCh(bankCh.BankCHs[i], tmpList);
                 ListCopy(list, tmpList, index);
                 index += 2;
             }
         }
-        private void SetBankCh(BANK bANK, List<byte> list)
+        private void SetBankCh(BANK bank, List<byte> list)
         {
-            ByteReturn.SetInt_Bit(list, bANK.Ch, MEMORYBANKCH_NO_MAP.BANK_CH);
-            ByteReturn.SetInt_Bit(list, bANK.Ch_no, MEMORYBANKCH_NO_MAP.CH_NO);
+            ByteReturn.SetInt_Bit(list, bank.Ch, MEMORYBANKCH_NO_MAP.BANK_CH);
+            ByteReturn.SetInt_Bit(list, bank.Ch_no, MEMORYBANKCH_NO_MAP.CH_NO);
         }
 
         /// <summary>
@@ -1359,9 +1359,9 @@ namespace VR160
         /// <summary>
         /// メモリー・CH名のディレクトリ情報の取得
         /// </summary>
-        /// <param name="cHMEMORY_DIR"></param>
+        /// <param name="chDirs"></param>
         /// <param name="list"></param>
-        private void GetChDir(CHMEMORY_DIR[] cHMEMORY_DIR, List<byte> list)
+        private void GetChDir(CHMEMORY_DIR[] chDirs, List<byte> list)
         {
             // Each byte carries the flags of two channels, so the target array must have at least
             // 2 times list.Count elements. For example, the 500 bytes of Mr_Dir fill 1000 entries.
@@ -1371,14 +1371,14 @@ namespace VR160
                 List<byte> tmpList = list.GetRange(i, 1);
                 // Write, Use, Skip and Pref for the even channel come from the *1 bit positions,
                 // and those for the odd channel come from the *2 positions of the same byte.
-                cHMEMORY_DIR[outindex].Memory_Write = ByteReturn.GetInt_Bit(tmpList, MEMORYDIR_MAP.MEMORY_WRITE1);
-                cHMEMORY_DIR[outindex].Memory_Use = ByteReturn.GetInt_Bit(tmpList, MEMORYDIR_MAP.MEMORY_USE1);
-                cHMEMORY_DIR[outindex].memory_Skip = ByteReturn.GetInt_Bit(tmpList, MEMORYDIR_MAP.MEMORY_SKIP1);
-                cHMEMORY_DIR[outindex].Memory_Pref = ByteReturn.GetInt_Bit(tmpList, MEMORYDIR_MAP.MEMORY_PREF1);
-                cHMEMORY_DIR[outindex + 1].Memory_Write = ByteReturn.GetInt_Bit(tmpList, MEMORYDIR_MAP.MEMORY_WRITE2);
-                cHMEMORY_DIR[outindex + 1].Memory_Use = ByteReturn.GetInt_Bit(tmpList, MEMORYDIR_MAP.MEMORY_USE2);
-                cHMEMORY_DIR[outindex + 1].memory_Skip = ByteReturn.GetInt_Bit(tmpList, MEMORYDIR_MAP.MEMORY_SKIP2);
-                cHMEMORY_DIR[outindex + 1].Memory_Pref = ByteReturn.GetInt_Bit(tmpList, MEMORYDIR_MAP.MEMORY_PREF2);
+                chDirs[outindex].Memory_Write = ByteReturn.GetInt_Bit(tmpList, MEMORYDIR_MAP.MEMORY_WRITE1);
+                chDirs[outindex].Memory_Use = ByteReturn.GetInt_Bit(tmpList, MEMORYDIR_MAP.MEMORY_USE1);
+                chDirs[outindex].memory_Skip = ByteReturn.GetInt_Bit(tmpList, MEMORYDIR_MAP.MEMORY_SKIP1);
+                chDirs[outindex].Memory_Pref = ByteReturn.GetInt_Bit(tmpList, MEMORYDIR_MAP.MEMORY_PREF1);
+                chDirs[outindex + 1].Memory_Write = ByteReturn.GetInt_Bit(tmpList, MEMORYDIR_MAP.MEMORY_WRITE2);
+                chDirs[outindex + 1].Memory_Use = ByteReturn.GetInt_Bit(tmpList, MEMORYDIR_MAP.MEMORY_USE2);
+                chDirs[outindex + 1].memory_Skip = ByteReturn.GetInt_Bit(tmpList, MEMORYDIR_MAP.MEMORY_SKIP2);
+                chDirs[outindex + 1].Memory_Pref = ByteReturn.GetInt_Bit(tmpList, MEMORYDIR_MAP.MEMORY_PREF2);
                 outindex += 2;
             }
         }
@@ -1466,9 +1466,9 @@ namespace VR160
         /// <summary>
         /// メモリー・CH名のディレクトリ情報の設定
         /// </summary>
-        /// <param name="cHMEMORY_DIR"></param>
+        /// <param name="chDirs"></param>
         /// <param name="list"></param>
-        private void SetChDir(CHMEMORY_DIR[] cHMEMORY_DIR, List<byte> list)
+        private void SetChDir(CHMEMORY_DIR[] chDirs, List<byte> list)
         {
             int outindex = 0;
             for (int i = 0; i < list.Count; i++)
@@ -1476,14 +1476,14 @@ namespace VR160
                 // A one-byte copy holds both channels' flags and is copied back at index i once
                 // both channels have been set.
                 List<byte> tmpList = list.GetRange(i, 1);
-                ByteReturn.SetInt_Bit(tmpList, cHMEMORY_DIR[outindex].Memory_Write, MEMORYDIR_MAP.MEMORY_WRITE1);
-                ByteReturn.SetInt_Bit(tmpList, cHMEMORY_DIR[outindex].Memory_Use, MEMORYDIR_MAP.MEMORY_USE1);
-                ByteReturn.SetInt_Bit(tmpList, cHMEMORY_DIR[outindex].memory_Skip, MEMORYDIR_MAP.MEMORY_SKIP1);
-                ByteReturn.SetInt_Bit(tmpList, cHMEMORY_DIR[outindex].Memory_Pref, MEMORYDIR_MAP.MEMORY_PREF1);
-                ByteReturn.SetInt_Bit(tmpList, cHMEMORY_DIR[outindex + 1].Memory_Write, MEMORYDIR_MAP.MEMORY_WRITE2);
-                ByteReturn.SetInt_Bit(tmpList, cHMEMORY_DIR[outindex + 1].Memory_Use, MEMORYDIR_MAP.MEMORY_USE2);
-                ByteReturn.SetInt_Bit(tmpList, cHMEMORY_DIR[outindex + 1].memory_Skip, MEMORYDIR_MAP.MEMORY_SKIP2);
-                ByteReturn.SetInt_Bit(tmpList, cHMEMORY_DIR[outindex + 1].Memory_Pref, MEMORYDIR_MAP.MEMORY_PREF2);
+                ByteReturn.SetInt_Bit(tmpList, chDirs[outindex].Memory_Write, MEMORYDIR_MAP.MEMORY_WRITE1);
+                ByteReturn.SetInt_Bit(tmpList, chDirs[outindex].Memory_Use, MEMORYDIR_MAP.MEMORY_USE1);
+                ByteReturn.SetInt_Bit(tmpList, chDirs[outindex].memory_Skip, MEMORYDIR_MAP.MEMORY_SKIP1);
+                ByteReturn.SetInt_Bit(tmpList, chDirs[outindex].Memory_Pref, MEMORYDIR_MAP.MEMORY_PREF1);
+                ByteReturn.SetInt_Bit(tmpList, chDirs[outindex + 1].Memory_Write, MEMORYDIR_MAP.MEMORY_WRITE2);
+                ByteReturn.SetInt_Bit(tmpList, chDirs[outindex + 1].Memory_Use, MEMORYDIR_MAP.MEMORY_USE2);
+                ByteReturn.SetInt_Bit(tmpList, chDirs[outindex + 1].memory_Skip, MEMORYDIR_MAP.MEMORY_SKIP2);
+                ByteReturn.SetInt_Bit(tmpList, chDirs[outindex + 1].Memory_Pref, MEMORYDIR_MAP.MEMORY_PREF2);
                 ListCopy(list, tmpList, i);
                 outindex += 2;
             }

@@ -31,11 +31,11 @@ namespace VR160
         /// <summary>
         /// True on the first differing channel; both sides must hold twenty entries.
         /// </summary>
-        internal bool Compare(JR_SQUELCH jR_SQUELCH)
+        internal bool Compare(JR_SQUELCH jrSquelch)
         {
             for (int i = 0; i < Jr_Ch.Length; i++)
             {
-                if (Jr_Ch[i].Compare(jR_SQUELCH.Jr_Ch[i]))
+                if (Jr_Ch[i].Compare(jrSquelch.Jr_Ch[i]))
                 {
                     return true;
                 }

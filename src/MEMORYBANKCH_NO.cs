@@ -28,11 +28,11 @@ namespace VR160
         /// <summary>
         /// True on the first differing bank.
         /// </summary>
-        internal bool Compare(MEMORYBANKCH_NO mEMORYBANKCH_NO)
+        internal bool Compare(MEMORYBANKCH_NO memoryBankChNo)
         {
             for (int i = 0; i < MemoryBank.Length; i++)
             {
-                if (MemoryBank[i].Compare(mEMORYBANKCH_NO.MemoryBank[i]))
+                if (MemoryBank[i].Compare(memoryBankChNo.MemoryBank[i]))
                 {
                     return true;
                 }

@@ -89,21 +89,21 @@ namespace VR160
         /// <summary>
         /// True on the first differing entry, comments included.
         /// </summary>
-        internal bool Compare(MEMORYCH_DIR mEMORYCH_DIR)
+        internal bool Compare(MEMORYCH_DIR memoryChDir)
         {
-            return Compare(Mr_Dir, mEMORYCH_DIR.Mr_Dir)
-                || Compare(Pms_Dir, mEMORYCH_DIR.Pms_Dir)
-                || Compare(Tv_Dir, mEMORYCH_DIR.Tv_Dir)
-                || Compare(Wx_Dir, mEMORYCH_DIR.Wx_Dir)
-                || Compare(Jr_Dir, mEMORYCH_DIR.Jr_Dir)
-                || Compare(Marine_Dir, mEMORYCH_DIR.Marine_Dir)
-                || Compare(Special_Dir, mEMORYCH_DIR.Special_Dir)
-                || Compare(Wireless1_Dir, mEMORYCH_DIR.Wireless1_Dir)
-                || Compare(Wireless2_Dir, mEMORYCH_DIR.Wireless2_Dir)
-                || Compare(Kyukyu_Dir, mEMORYCH_DIR.Kyukyu_Dir)
-                || Compare(Shoubou_Dir, mEMORYCH_DIR.Shoubou_Dir)
-                || Compare(Vfo_Dir, mEMORYCH_DIR.Vfo_Dir)
-                || Compare(Radio_Dir, mEMORYCH_DIR.Radio_Dir);
+            return Compare(Mr_Dir, memoryChDir.Mr_Dir)
+                || Compare(Pms_Dir, memoryChDir.Pms_Dir)
+                || Compare(Tv_Dir, memoryChDir.Tv_Dir)
+                || Compare(Wx_Dir, memoryChDir.Wx_Dir)
+                || Compare(Jr_Dir, memoryChDir.Jr_Dir)
+                || Compare(Marine_Dir, memoryChDir.Marine_Dir)
+                || Compare(Special_Dir, memoryChDir.Special_Dir)
+                || Compare(Wireless1_Dir, memoryChDir.Wireless1_Dir)
+                || Compare(Wireless2_Dir, memoryChDir.Wireless2_Dir)
+                || Compare(Kyukyu_Dir, memoryChDir.Kyukyu_Dir)
+                || Compare(Shoubou_Dir, memoryChDir.Shoubou_Dir)
+                || Compare(Vfo_Dir, memoryChDir.Vfo_Dir)
+                || Compare(Radio_Dir, memoryChDir.Radio_Dir);
         }
 
         private static bool Compare(CHMEMORY_DIR[] dirs, CHMEMORY_DIR[] toDirs)

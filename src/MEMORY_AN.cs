@@ -22,13 +22,13 @@ namespace VR160
         /// <summary>
         /// True when a character or OnOff differs.
         /// </summary>
-        internal bool Compare(MEMORY_AN mEMORY_AN)
+        internal bool Compare(MEMORY_AN memoryAn)
         {
-            if (CommonTool.ListCompare(this.AN, mEMORY_AN.AN))
+            if (CommonTool.ListCompare(this.AN, memoryAn.AN))
             {
                 return true;
             }
-            if (mEMORY_AN.OnOff != this.OnOff)
+            if (memoryAn.OnOff != this.OnOff)
             {
                 return true;
             }

@@ -46,11 +46,11 @@ namespace VR160
         /// <summary>
         /// True on the first differing channel.
         /// </summary>
-        internal bool Compare(MEMORY_CH mEMORY_CH)
+        internal bool Compare(MEMORY_CH memoryCh)
         {
-            return Compare(Memory_Ch, mEMORY_CH.Memory_Ch)
-                || Compare(ScanSkip_Ch, mEMORY_CH.ScanSkip_Ch)
-                || Compare(Pms_Ch, mEMORY_CH.Pms_Ch);
+            return Compare(Memory_Ch, memoryCh.Memory_Ch)
+                || Compare(ScanSkip_Ch, memoryCh.ScanSkip_Ch)
+                || Compare(Pms_Ch, memoryCh.Pms_Ch);
         }
 
         private static bool Compare(VFOMEMORYCH_FORMAT[] chs, VFOMEMORYCH_FORMAT[] toChs)

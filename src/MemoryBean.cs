@@ -178,29 +178,29 @@ namespace VR160
         /// the same sense as the other Compare methods. The tables are checked in declaration
         /// order.
         /// </summary>
-        internal bool Compare(OPR_BACKUP oPR_BACKUP)
+        internal bool Compare(OPR_BACKUP oprBackup)
         {
-            if (CommonTool.ListCompare(this.MtuneBackup, oPR_BACKUP.MtuneBackup))
+            if (CommonTool.ListCompare(this.MtuneBackup, oprBackup.MtuneBackup))
             {
                 return true;
             }
-            if (CommonTool.ListCompare(this.PmsBackup, oPR_BACKUP.PmsBackup))
+            if (CommonTool.ListCompare(this.PmsBackup, oprBackup.PmsBackup))
             {
                 return true;
             }
-            if (CommonTool.ListCompare(this.PmsScanBackup, oPR_BACKUP.PmsScanBackup))
+            if (CommonTool.ListCompare(this.PmsScanBackup, oprBackup.PmsScanBackup))
             {
                 return true;
             }
-            if (CommonTool.ListCompare(this.SpMemoryBackup, oPR_BACKUP.SpMemoryBackup))
+            if (CommonTool.ListCompare(this.SpMemoryBackup, oprBackup.SpMemoryBackup))
             {
                 return true;
             }
-            if (CommonTool.ListCompare(this.SpMemoryBackup_Radio, oPR_BACKUP.SpMemoryBackup_Radio))
+            if (CommonTool.ListCompare(this.SpMemoryBackup_Radio, oprBackup.SpMemoryBackup_Radio))
             {
                 return true;
             }
-            if (CommonTool.ListCompare(this.CcSsBackup_Offset, oPR_BACKUP.CcSsBackup_Offset))
+            if (CommonTool.ListCompare(this.CcSsBackup_Offset, oprBackup.CcSsBackup_Offset))
             {
                 return true;
             }
@@ -266,21 +266,21 @@ namespace VR160
         /// Checks the main receiver, then the radio receiver, then the backup, then the common
         /// settings. The first difference returns true.
         /// </summary>
-        internal bool Compare(OPR_AREA oPR_AREA)
+        internal bool Compare(OPR_AREA oprArea)
         {
-            if (this.MainTrx_Info.Compare(oPR_AREA.MainTrx_Info))
+            if (this.MainTrx_Info.Compare(oprArea.MainTrx_Info))
             {
                 return true;
             }
-            if (this.RadioTrx_Info.Compare(oPR_AREA.RadioTrx_Info))
+            if (this.RadioTrx_Info.Compare(oprArea.RadioTrx_Info))
             {
                 return true;
             }
-            if (this.Radio_Backup.Compare(oPR_AREA.Radio_Backup))
+            if (this.Radio_Backup.Compare(oprArea.Radio_Backup))
             {
                 return true;
             }
-            if (this.Common.Compare(oPR_AREA.Common))
+            if (this.Common.Compare(oprArea.Common))
             {
                 return true;
             }
@@ -409,219 +409,219 @@ namespace VR160
         /// RxFlag_Rsv4 and Rsv3 are never compared. A new field needs a line here and a line in
         /// Copy().
         /// </summary>
-        internal bool Compare(TRX_INFO tRX_INFO)
+        internal bool Compare(TRX_INFO trxInfo)
         {
-            if (this.SubOprMode_Old != tRX_INFO.SubOprMode_Old)
+            if (this.SubOprMode_Old != trxInfo.SubOprMode_Old)
             {
                 return true;
             }
-            if (this.SubOprMode_New != tRX_INFO.SubOprMode_New)
+            if (this.SubOprMode_New != trxInfo.SubOprMode_New)
             {
                 return true;
             }
-            if (this.Home != tRX_INFO.Home)
+            if (this.Home != trxInfo.Home)
             {
                 return true;
             }
-            if (this.Vfo_Band != tRX_INFO.Vfo_Band)
+            if (this.Vfo_Band != trxInfo.Vfo_Band)
             {
                 return true;
             }
-            if (this.Rcv_Band != tRX_INFO.Rcv_Band)
+            if (this.Rcv_Band != trxInfo.Rcv_Band)
             {
                 return true;
             }
-            if (this.Opr_Mode != tRX_INFO.Opr_Mode)
+            if (this.Opr_Mode != trxInfo.Opr_Mode)
             {
                 return true;
             }
-            if (this.Memory != tRX_INFO.Memory)
+            if (this.Memory != trxInfo.Memory)
             {
                 return true;
             }
-            if (this.MemoryInfo_Write != tRX_INFO.MemoryInfo_Write)
+            if (this.MemoryInfo_Write != trxInfo.MemoryInfo_Write)
             {
                 return true;
             }
-            if (this.MemoryInfo_Use != tRX_INFO.MemoryInfo_Use)
+            if (this.MemoryInfo_Use != trxInfo.MemoryInfo_Use)
             {
                 return true;
             }
-            if (this.MemoryInfo_Skip != tRX_INFO.MemoryInfo_Skip)
+            if (this.MemoryInfo_Skip != trxInfo.MemoryInfo_Skip)
             {
                 return true;
             }
-            if (this.MemoryInfo_Pref != tRX_INFO.MemoryInfo_Pref)
+            if (this.MemoryInfo_Pref != trxInfo.MemoryInfo_Pref)
             {
                 return true;
             }
-            if (this.MemoryCh_No != tRX_INFO.MemoryCh_No)
+            if (this.MemoryCh_No != trxInfo.MemoryCh_No)
             {
                 return true;
             }
-            if (this.MemoryBank_No != tRX_INFO.MemoryBank_No)
+            if (this.MemoryBank_No != trxInfo.MemoryBank_No)
             {
                 return true;
             }
-            if (this.MemoryBankChNo_Offset != tRX_INFO.MemoryBankChNo_Offset)
+            if (this.MemoryBankChNo_Offset != trxInfo.MemoryBankChNo_Offset)
             {
                 return true;
             }
-            if (this.SpMemoryCh_No != tRX_INFO.SpMemoryCh_No)
+            if (this.SpMemoryCh_No != trxInfo.SpMemoryCh_No)
             {
                 return true;
             }
-            if (this.Memory_Bank != tRX_INFO.Memory_Bank)
+            if (this.Memory_Bank != trxInfo.Memory_Bank)
             {
                 return true;
             }
-            if (this.Sp_Memory != tRX_INFO.Sp_Memory)
+            if (this.Sp_Memory != trxInfo.Sp_Memory)
             {
                 return true;
             }
-            if (this.RefFreq_Rx != tRX_INFO.RefFreq_Rx)
+            if (this.RefFreq_Rx != trxInfo.RefFreq_Rx)
             {
                 return true;
             }
-            if (this.Clock_Shift != tRX_INFO.Clock_Shift)
+            if (this.Clock_Shift != trxInfo.Clock_Shift)
             {
                 return true;
             }
-            if (this.Half_Dev != tRX_INFO.Half_Dev)
+            if (this.Half_Dev != trxInfo.Half_Dev)
             {
                 return true;
             }
-            if (this.Step_Change != tRX_INFO.Step_Change)
+            if (this.Step_Change != trxInfo.Step_Change)
             {
                 return true;
             }
-            if (this.AN_Display != tRX_INFO.AN_Display)
+            if (this.AN_Display != trxInfo.AN_Display)
             {
                 return true;
             }
-            if (this.Step != tRX_INFO.Step)
+            if (this.Step != trxInfo.Step)
             {
                 return true;
             }
-            if (this.Rpt_Shift != tRX_INFO.Rpt_Shift)
+            if (this.Rpt_Shift != trxInfo.Rpt_Shift)
             {
                 return true;
             }
-            if (this.Sql_Type != tRX_INFO.Sql_Type)
+            if (this.Sql_Type != trxInfo.Sql_Type)
             {
                 return true;
             }
-            if (this.Tone_Freq != tRX_INFO.Tone_Freq)
+            if (this.Tone_Freq != trxInfo.Tone_Freq)
             {
                 return true;
             }
-            if (this.Dcs_Code != tRX_INFO.Dcs_Code)
+            if (this.Dcs_Code != trxInfo.Dcs_Code)
             {
                 return true;
             }
-            if (this.Mode != tRX_INFO.Mode)
+            if (this.Mode != trxInfo.Mode)
             {
                 return true;
             }
-            if (this.RxFreq_100M != tRX_INFO.RxFreq_100M)
+            if (this.RxFreq_100M != trxInfo.RxFreq_100M)
             {
                 return true;
             }
-            if (this.RxFreq_10M != tRX_INFO.RxFreq_10M)
+            if (this.RxFreq_10M != trxInfo.RxFreq_10M)
             {
                 return true;
             }
-            if (this.RxFreq_1M != tRX_INFO.RxFreq_1M)
+            if (this.RxFreq_1M != trxInfo.RxFreq_1M)
             {
                 return true;
             }
-            if (this.RxFreq_100Kz != tRX_INFO.RxFreq_100Kz)
+            if (this.RxFreq_100Kz != trxInfo.RxFreq_100Kz)
             {
                 return true;
             }
-            if (this.RxFreq_10Kz != tRX_INFO.RxFreq_10Kz)
+            if (this.RxFreq_10Kz != trxInfo.RxFreq_10Kz)
             {
                 return true;
             }
-            if (this.RxFreq_1Kz != tRX_INFO.RxFreq_1Kz)
+            if (this.RxFreq_1Kz != trxInfo.RxFreq_1Kz)
             {
                 return true;
             }
-            if (this.RxFreq_100Hz != tRX_INFO.RxFreq_100Hz)
+            if (this.RxFreq_100Hz != trxInfo.RxFreq_100Hz)
             {
                 return true;
             }
-            if (this.RxFreq_10Hz != tRX_INFO.RxFreq_10Hz)
+            if (this.RxFreq_10Hz != trxInfo.RxFreq_10Hz)
             {
                 return true;
             }
             // AN is an array, so it is compared element-wise through CommonTool.ListCompare and
             // not by reference.
-            if (CommonTool.ListCompare(this.AN, tRX_INFO.AN))
+            if (CommonTool.ListCompare(this.AN, trxInfo.AN))
             {
                 return true;
             }
-            if (this.Pr_Frq != tRX_INFO.Pr_Frq)
+            if (this.Pr_Frq != trxInfo.Pr_Frq)
             {
                 return true;
             }
-            if (this.Dcs_Rv != tRX_INFO.Dcs_Rv)
+            if (this.Dcs_Rv != trxInfo.Dcs_Rv)
             {
                 return true;
             }
-            if (this.Ghz_1 != tRX_INFO.Ghz_1)
+            if (this.Ghz_1 != trxInfo.Ghz_1)
             {
                 return true;
             }
-            if (this.SMeter_Sql != tRX_INFO.SMeter_Sql)
+            if (this.SMeter_Sql != trxInfo.SMeter_Sql)
             {
                 return true;
             }
-            if (this.Bell != tRX_INFO.Bell)
+            if (this.Bell != trxInfo.Bell)
             {
                 return true;
             }
-            if (this.Auto_Mode != tRX_INFO.Auto_Mode)
+            if (this.Auto_Mode != trxInfo.Auto_Mode)
             {
                 return true;
             }
-            if (this.Auto_Step != tRX_INFO.Auto_Step)
+            if (this.Auto_Step != trxInfo.Auto_Step)
             {
                 return true;
             }
-            if (this.Att != tRX_INFO.Att)
+            if (this.Att != trxInfo.Att)
             {
                 return true;
             }
-            if (this.RadioIc_Rx != tRX_INFO.RadioIc_Rx)
+            if (this.RadioIc_Rx != trxInfo.RadioIc_Rx)
             {
                 return true;
             }
-            if (this.RxLowerFreq_Work != tRX_INFO.RxLowerFreq_Work)
+            if (this.RxLowerFreq_Work != trxInfo.RxLowerFreq_Work)
             {
                 return true;
             }
-            if (this.RxUpperFreq_Work != tRX_INFO.RxUpperFreq_Work)
+            if (this.RxUpperFreq_Work != trxInfo.RxUpperFreq_Work)
             {
                 return true;
             }
-            if (this.RxFreq_Work != tRX_INFO.RxFreq_Work)
+            if (this.RxFreq_Work != trxInfo.RxFreq_Work)
             {
                 return true;
             }
-            if (this.Rev != tRX_INFO.Rev)
+            if (this.Rev != trxInfo.Rev)
             {
                 return true;
             }
-            if (this.Pri_Rev != tRX_INFO.Pri_Rev)
+            if (this.Pri_Rev != trxInfo.Pri_Rev)
             {
                 return true;
             }
-            if (this.Band_Edge != tRX_INFO.Band_Edge)
+            if (this.Band_Edge != trxInfo.Band_Edge)
             {
                 return true;
             }
-            if (this.Edge_Flag != tRX_INFO.Edge_Flag)
+            if (this.Edge_Flag != trxInfo.Edge_Flag)
             {
                 return true;
             }
@@ -736,45 +736,45 @@ namespace VR160
         /// Returns true at the first member that differs. MemoryBankNo_Offset is checked with
         /// BANK.Compare(), which is read in the same true-on-difference sense.
         /// </summary>
-        internal bool Compare(RADIO_BACKUP rADIO_BACKUP)
+        internal bool Compare(RADIO_BACKUP radioBackup)
         {
-            if (this.Radio_Band != rADIO_BACKUP.Radio_Band)
+            if (this.Radio_Band != radioBackup.Radio_Band)
             {
                 return true;
             }
-            if (this.Opr_Mode != rADIO_BACKUP.Opr_Mode)
+            if (this.Opr_Mode != radioBackup.Opr_Mode)
             {
                 return true;
             }
-            if (this.Memory != rADIO_BACKUP.Memory)
+            if (this.Memory != radioBackup.Memory)
             {
                 return true;
             }
-            if (this.Memory_Info != rADIO_BACKUP.Memory_Info)
+            if (this.Memory_Info != radioBackup.Memory_Info)
             {
                 return true;
             }
-            if (this.MemoryCh_No != rADIO_BACKUP.MemoryCh_No)
+            if (this.MemoryCh_No != radioBackup.MemoryCh_No)
             {
                 return true;
             }
-            if (this.MemoryBank_No != rADIO_BACKUP.MemoryBank_No)
+            if (this.MemoryBank_No != radioBackup.MemoryBank_No)
             {
                 return true;
             }
-            if (this.MemoryBankNo_Offset.Compare(rADIO_BACKUP.MemoryBankNo_Offset))
+            if (this.MemoryBankNo_Offset.Compare(radioBackup.MemoryBankNo_Offset))
             {
                 return true;
             }
-            if (this.SpMemoryCh_No != rADIO_BACKUP.SpMemoryCh_No)
+            if (this.SpMemoryCh_No != radioBackup.SpMemoryCh_No)
             {
                 return true;
             }
-            if (this.Memory_Bank != rADIO_BACKUP.Memory_Bank)
+            if (this.Memory_Bank != radioBackup.Memory_Bank)
             {
                 return true;
             }
-            if (this.Sp_Memory != rADIO_BACKUP.Sp_Memory)
+            if (this.Sp_Memory != radioBackup.Sp_Memory)
             {
                 return true;
             }

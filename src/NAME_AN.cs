@@ -19,9 +19,9 @@ namespace VR160
         /// <summary>
         /// True when a character differs.
         /// </summary>
-        internal bool Compare(NAME_AN nAME_AN)
+        internal bool Compare(NAME_AN nameAn)
         {
-            return CommonTool.ListCompare(this.AN, nAME_AN.AN);
+            return CommonTool.ListCompare(this.AN, nameAn.AN);
         }
     }
 }

@@ -24,9 +24,9 @@ namespace VR160
         /// <summary>
         /// True means the two Power_sw values differ.
         /// </summary>
-        internal bool Compare(POWER_SW pOWER_SW)
+        internal bool Compare(POWER_SW powerSw)
         {
-            if (pOWER_SW.Power_sw != this.Power_sw)
+            if (powerSw.Power_sw != this.Power_sw)
             {
                 return true;
             }

@@ -209,97 +209,97 @@ namespace VR160
         /// <summary>
         /// True when any setting differs, in the same sense as the other Compare methods.
         /// </summary>
-        internal bool Compare(SET_MODE sET_MODE)
+        internal bool Compare(SET_MODE setMode)
         {
-            if (this.Tv_Att != sET_MODE.Tv_Att) { return true; }
-            if (this.Wx_Att != sET_MODE.Wx_Att) { return true; }
-            if (this.Jr_Att != sET_MODE.Jr_Att) { return true; }
-            if (this.Vhf_Att != sET_MODE.Vhf_Att) { return true; }
-            if (this.Radio_Att != sET_MODE.Radio_Att) { return true; }
-            if (this.Special_Att != sET_MODE.Special_Att) { return true; }
-            if (this.WMike1_Att != sET_MODE.WMike1_Att) { return true; }
-            if (this.WMike2_Att != sET_MODE.WMike2_Att) { return true; }
-            if (this.Kyukyu_Att != sET_MODE.Kyukyu_Att) { return true; }
-            if (this.Shoubou_Att != sET_MODE.Shoubou_Att) { return true; }
-            if (this.Apo != sET_MODE.Apo) { return true; }
-            if (this.Bell_Rng != sET_MODE.Bell_Rng) { return true; }
-            if (this.Beep_Level != sET_MODE.Beep_Level) { return true; }
-            if (this.Beep_Select != sET_MODE.Beep_Select) { return true; }
-            if (this.BeepChNo_User != sET_MODE.BeepChNo_User) { return true; }
-            if (this.Cw_Lrng != sET_MODE.Cw_Lrng) { return true; }
-            if (this.CwLrng_Speed != sET_MODE.CwLrng_Speed) { return true; }
-            if (this.CwLrng_Char != sET_MODE.CwLrng_Char) { return true; }
-            if (this.CwLrng_A != sET_MODE.CwLrng_A) { return true; }
-            if (this.CwLrng_N != sET_MODE.CwLrng_N) { return true; }
-            if (this.CwLrng_S != sET_MODE.CwLrng_S) { return true; }
-            if (this.CwLrng_W != sET_MODE.CwLrng_W) { return true; }
-            if (this.Cw_Pitch != sET_MODE.Cw_Pitch) { return true; }
-            if (this.CwTr_Speed != sET_MODE.CwTr_Speed) { return true; }
-            if (this.CwTr_Mode != sET_MODE.CwTr_Mode) { return true; }
-            if (this.Ch_Counter != sET_MODE.Ch_Counter) { return true; }
-            if (this.Acc_Select != sET_MODE.Acc_Select) { return true; }
-            if (this.Fw_Key != sET_MODE.Fw_Key) { return true; }
-            if (this.SMeter_Symbol != sET_MODE.SMeter_Symbol) { return true; }
-            if (this.Lamp_Mode != sET_MODE.Lamp_Mode) { return true; }
-            if (this.Lcd_Contrast != sET_MODE.Lcd_Contrast) { return true; }
-            if (this.MemoryCh_Step != sET_MODE.MemoryCh_Step) { return true; }
-            if (this.MainNfm_Sql != sET_MODE.MainNfm_Sql) { return true; }
-            if (this.MainWfm_Sql != sET_MODE.MainWfm_Sql) { return true; }
-            if (this.RadioAm_Sql != sET_MODE.RadioAm_Sql) { return true; }
-            if (this.RadioFm_Sql != sET_MODE.RadioFm_Sql) { return true; }
-            if (this.On_Timer != sET_MODE.On_Timer) { return true; }
-            if (this.Opn_Mesage != sET_MODE.Opn_Mesage) { return true; }
-            if (this.Pri_Time != sET_MODE.Pri_Time) { return true; }
-            if (this.Rx_Save != sET_MODE.Rx_Save) { return true; }
-            if (this.Scan_Resume != sET_MODE.Scan_Resume) { return true; }
-            if (this.Scan_Restart != sET_MODE.Scan_Restart) { return true; }
-            if (this.Af_Dual != sET_MODE.Af_Dual) { return true; }
-            if (this.Wakeup != sET_MODE.Wakeup) { return true; }
-            if (this.Tone_Search != sET_MODE.Tone_Search) { return true; }
-            if (this.Scan_Lamp != sET_MODE.Scan_Lamp) { return true; }
-            if (this.Vfo != sET_MODE.Vfo) { return true; }
-            if (this.Bank_Link != sET_MODE.Bank_Link) { return true; }
-            if (this.Flag2_Wakeup != sET_MODE.Flag2_Wakeup) { return true; }
-            if (this.Ege_Beep != sET_MODE.Ege_Beep) { return true; }
-            if (this.Band_Scope != sET_MODE.Band_Scope) { return true; }
-            if (this.ToneSearch_Mut != sET_MODE.ToneSearch_Mut) { return true; }
-            if (this.Busy_Led != sET_MODE.Busy_Led) { return true; }
-            if (this.Cw != sET_MODE.Cw) { return true; }
-            if (this.CwTr_Led != sET_MODE.CwTr_Led) { return true; }
-            if (this.SSearch_Mode != sET_MODE.SSearch_Mode) { return true; }
-            if (this.Ch1User_Write != sET_MODE.Ch1User_Write) { return true; }
-            if (this.WriteCh_Mode != sET_MODE.WriteCh_Mode) { return true; }
-            if (this.Memory_Write != sET_MODE.Memory_Write) { return true; }
-            if (this.Lock != sET_MODE.Lock) { return true; }
-            if (this.Flag5_Pswd != sET_MODE.Flag5_Pswd) { return true; }
-            if (this.Temp != sET_MODE.Temp) { return true; }
-            if (this.Wx_Alart != sET_MODE.Wx_Alart) { return true; }
-            if (this.Vol_Mode != sET_MODE.Vol_Mode) { return true; }
-            if (this.Pri_Rvrt != sET_MODE.Pri_Rvrt) { return true; }
-            if (this.Ext_Menu != sET_MODE.Ext_Menu) { return true; }
-            if (this.Sp_Out != sET_MODE.Sp_Out) { return true; }
-            if (this.Am_Ant != sET_MODE.Am_Ant) { return true; }
-            if (this.Fm_Ant != sET_MODE.Fm_Ant) { return true; }
-            if (this.Stereo != sET_MODE.Stereo) { return true; }
-            if (this.BandScopeS_Ch != sET_MODE.BandScopeS_Ch) { return true; }
-            if (this.TvMemoryCh_No != sET_MODE.TvMemoryCh_No) { return true; }
-            if (this.WxMemoryCh_No != sET_MODE.WxMemoryCh_No) { return true; }
-            if (this.JrMemoryCh_No != sET_MODE.JrMemoryCh_No) { return true; }
-            if (this.MarineMemoryCh_No != sET_MODE.MarineMemoryCh_No) { return true; }
-            if (this.BclMemoryCh_No != sET_MODE.BclMemoryCh_No) { return true; }
-            if (this.SpecialMemoryCh_No != sET_MODE.SpecialMemoryCh_No) { return true; }
-            if (this.WLessAMemoryCh_No != sET_MODE.WLessAMemoryCh_No) { return true; }
-            if (this.WLessCMemoryCh_No != sET_MODE.WLessCMemoryCh_No) { return true; }
-            if (this.KyukyuMemoryCh_No != sET_MODE.KyukyuMemoryCh_No) { return true; }
-            if (this.ShoubouMemoryCh_No != sET_MODE.ShoubouMemoryCh_No) { return true; }
-            if (CommonTool.ListCompare(this.ExtMenu_Mode, sET_MODE.ExtMenu_Mode)) { return true; }
-            if (CommonTool.ListCompare(this.OpnMessage_Chr, sET_MODE.OpnMessage_Chr)) { return true; }
-            if (CommonTool.ListCompare(this.Pswd, sET_MODE.Pswd)) { return true; }
-            if (CommonTool.ListCompare(this.VfoBandSkip, sET_MODE.VfoBandSkip)) { return true; }
-            if (CommonTool.ListCompare(this.BankLink_Set, sET_MODE.BankLink_Set)) { return true; }
+            if (this.Tv_Att != setMode.Tv_Att) { return true; }
+            if (this.Wx_Att != setMode.Wx_Att) { return true; }
+            if (this.Jr_Att != setMode.Jr_Att) { return true; }
+            if (this.Vhf_Att != setMode.Vhf_Att) { return true; }
+            if (this.Radio_Att != setMode.Radio_Att) { return true; }
+            if (this.Special_Att != setMode.Special_Att) { return true; }
+            if (this.WMike1_Att != setMode.WMike1_Att) { return true; }
+            if (this.WMike2_Att != setMode.WMike2_Att) { return true; }
+            if (this.Kyukyu_Att != setMode.Kyukyu_Att) { return true; }
+            if (this.Shoubou_Att != setMode.Shoubou_Att) { return true; }
+            if (this.Apo != setMode.Apo) { return true; }
+            if (this.Bell_Rng != setMode.Bell_Rng) { return true; }
+            if (this.Beep_Level != setMode.Beep_Level) { return true; }
+            if (this.Beep_Select != setMode.Beep_Select) { return true; }
+            if (this.BeepChNo_User != setMode.BeepChNo_User) { return true; }
+            if (this.Cw_Lrng != setMode.Cw_Lrng) { return true; }
+            if (this.CwLrng_Speed != setMode.CwLrng_Speed) { return true; }
+            if (this.CwLrng_Char != setMode.CwLrng_Char) { return true; }
+            if (this.CwLrng_A != setMode.CwLrng_A) { return true; }
+            if (this.CwLrng_N != setMode.CwLrng_N) { return true; }
+            if (this.CwLrng_S != setMode.CwLrng_S) { return true; }
+            if (this.CwLrng_W != setMode.CwLrng_W) { return true; }
+            if (this.Cw_Pitch != setMode.Cw_Pitch) { return true; }
+            if (this.CwTr_Speed != setMode.CwTr_Speed) { return true; }
+            if (this.CwTr_Mode != setMode.CwTr_Mode) { return true; }
+            if (this.Ch_Counter != setMode.Ch_Counter) { return true; }
+            if (this.Acc_Select != setMode.Acc_Select) { return true; }
+            if (this.Fw_Key != setMode.Fw_Key) { return true; }
+            if (this.SMeter_Symbol != setMode.SMeter_Symbol) { return true; }
+            if (this.Lamp_Mode != setMode.Lamp_Mode) { return true; }
+            if (this.Lcd_Contrast != setMode.Lcd_Contrast) { return true; }
+            if (this.MemoryCh_Step != setMode.MemoryCh_Step) { return true; }
+            if (this.MainNfm_Sql != setMode.MainNfm_Sql) { return true; }
+            if (this.MainWfm_Sql != setMode.MainWfm_Sql) { return true; }
+            if (this.RadioAm_Sql != setMode.RadioAm_Sql) { return true; }
+            if (this.RadioFm_Sql != setMode.RadioFm_Sql) { return true; }
+            if (this.On_Timer != setMode.On_Timer) { return true; }
+            if (this.Opn_Mesage != setMode.Opn_Mesage) { return true; }
+            if (this.Pri_Time != setMode.Pri_Time) { return true; }
+            if (this.Rx_Save != setMode.Rx_Save) { return true; }
+            if (this.Scan_Resume != setMode.Scan_Resume) { return true; }
+            if (this.Scan_Restart != setMode.Scan_Restart) { return true; }
+            if (this.Af_Dual != setMode.Af_Dual) { return true; }
+            if (this.Wakeup != setMode.Wakeup) { return true; }
+            if (this.Tone_Search != setMode.Tone_Search) { return true; }
+            if (this.Scan_Lamp != setMode.Scan_Lamp) { return true; }
+            if (this.Vfo != setMode.Vfo) { return true; }
+            if (this.Bank_Link != setMode.Bank_Link) { return true; }
+            if (this.Flag2_Wakeup != setMode.Flag2_Wakeup) { return true; }
+            if (this.Ege_Beep != setMode.Ege_Beep) { return true; }
+            if (this.Band_Scope != setMode.Band_Scope) { return true; }
+            if (this.ToneSearch_Mut != setMode.ToneSearch_Mut) { return true; }
+            if (this.Busy_Led != setMode.Busy_Led) { return true; }
+            if (this.Cw != setMode.Cw) { return true; }
+            if (this.CwTr_Led != setMode.CwTr_Led) { return true; }
+            if (this.SSearch_Mode != setMode.SSearch_Mode) { return true; }
+            if (this.Ch1User_Write != setMode.Ch1User_Write) { return true; }
+            if (this.WriteCh_Mode != setMode.WriteCh_Mode) { return true; }
+            if (this.Memory_Write != setMode.Memory_Write) { return true; }
+            if (this.Lock != setMode.Lock) { return true; }
+            if (this.Flag5_Pswd != setMode.Flag5_Pswd) { return true; }
+            if (this.Temp != setMode.Temp) { return true; }
+            if (this.Wx_Alart != setMode.Wx_Alart) { return true; }
+            if (this.Vol_Mode != setMode.Vol_Mode) { return true; }
+            if (this.Pri_Rvrt != setMode.Pri_Rvrt) { return true; }
+            if (this.Ext_Menu != setMode.Ext_Menu) { return true; }
+            if (this.Sp_Out != setMode.Sp_Out) { return true; }
+            if (this.Am_Ant != setMode.Am_Ant) { return true; }
+            if (this.Fm_Ant != setMode.Fm_Ant) { return true; }
+            if (this.Stereo != setMode.Stereo) { return true; }
+            if (this.BandScopeS_Ch != setMode.BandScopeS_Ch) { return true; }
+            if (this.TvMemoryCh_No != setMode.TvMemoryCh_No) { return true; }
+            if (this.WxMemoryCh_No != setMode.WxMemoryCh_No) { return true; }
+            if (this.JrMemoryCh_No != setMode.JrMemoryCh_No) { return true; }
+            if (this.MarineMemoryCh_No != setMode.MarineMemoryCh_No) { return true; }
+            if (this.BclMemoryCh_No != setMode.BclMemoryCh_No) { return true; }
+            if (this.SpecialMemoryCh_No != setMode.SpecialMemoryCh_No) { return true; }
+            if (this.WLessAMemoryCh_No != setMode.WLessAMemoryCh_No) { return true; }
+            if (this.WLessCMemoryCh_No != setMode.WLessCMemoryCh_No) { return true; }
+            if (this.KyukyuMemoryCh_No != setMode.KyukyuMemoryCh_No) { return true; }
+            if (this.ShoubouMemoryCh_No != setMode.ShoubouMemoryCh_No) { return true; }
+            if (CommonTool.ListCompare(this.ExtMenu_Mode, setMode.ExtMenu_Mode)) { return true; }
+            if (CommonTool.ListCompare(this.OpnMessage_Chr, setMode.OpnMessage_Chr)) { return true; }
+            if (CommonTool.ListCompare(this.Pswd, setMode.Pswd)) { return true; }
+            if (CommonTool.ListCompare(this.VfoBandSkip, setMode.VfoBandSkip)) { return true; }
+            if (CommonTool.ListCompare(this.BankLink_Set, setMode.BankLink_Set)) { return true; }
             for (int i = 0; i < MemoryBankChNo_Offset.Length; i++)
             {
-                if (MemoryBankChNo_Offset[i].Compare(sET_MODE.MemoryBankChNo_Offset[i]))
+                if (MemoryBankChNo_Offset[i].Compare(setMode.MemoryBankChNo_Offset[i]))
                 {
                     return true;
                 }

@@ -49,25 +49,25 @@ namespace VR160
         /// <summary>
         /// True on the first differing name.
         /// </summary>
-        internal bool Compare(TVMEMORY_AN tVMEMORY_AN)
+        internal bool Compare(TVMEMORY_AN tvMemoryAn)
         {
             for (int i = 0; i < TvMemory_An.Length; i++)
             {
-                if (TvMemory_An[i].Compare(tVMEMORY_AN.TvMemory_An[i]))
+                if (TvMemory_An[i].Compare(tvMemoryAn.TvMemory_An[i]))
                 {
                     return true;
                 }
             }
             for (int i = 0; i < WxMemory_An.Length; i++)
             {
-                if (WxMemory_An[i].Compare(tVMEMORY_AN.WxMemory_An[i]))
+                if (WxMemory_An[i].Compare(tvMemoryAn.WxMemory_An[i]))
                 {
                     return true;
                 }
             }
             for (int i = 0; i < BankName_An.Length; i++)
             {
-                if (BankName_An[i].Compare(tVMEMORY_AN.BankName_An[i]))
+                if (BankName_An[i].Compare(tvMemoryAn.BankName_An[i]))
                 {
                     return true;
                 }

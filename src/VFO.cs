@@ -28,11 +28,11 @@ namespace VR160
         /// <summary>
         /// True on the first differing band.
         /// </summary>
-        internal bool Compare(VFO vFO)
+        internal bool Compare(VFO vfo)
         {
             for (int i = 0; i < Vfo_Format.Length; i++)
             {
-                if (Vfo_Format[i].Compare(vFO.Vfo_Format[i]))
+                if (Vfo_Format[i].Compare(vfo.Vfo_Format[i]))
                 {
                     return true;
                 }

@@ -378,15 +378,15 @@ namespace VR160
         /// 行移動
         /// </summary>
         /// <param name="wrkGrid">作業グリッド</param>
-        /// <param name="p">行</param>
-        private void GridRowMove(DataGridView wrkGrid, int p)
+        /// <param name="rowIndex">行</param>
+        private void GridRowMove(DataGridView wrkGrid, int rowIndex)
         {
             // An index past the last row is ignored. Setting CurrentCell also scrolls the grid to
             // the row.
-            if (p < wrkGrid.Rows.Count)
+            if (rowIndex < wrkGrid.Rows.Count)
             {
-                wrkGrid.Rows[p].Selected = true;
-                wrkGrid.CurrentCell = wrkGrid[0, p];
+                wrkGrid.Rows[rowIndex].Selected = true;
+                wrkGrid.CurrentCell = wrkGrid[0, rowIndex];
             }
         }
         /// <summary>
