@@ -176,15 +176,14 @@ namespace VR160
             SetBean.OprArea.MainTrx_Info.Rcv_Band = 6;
             SetBean.OprArea.MainTrx_Info.Memory = 0;
             SetBean.OprArea.MainTrx_Info.MemoryCh_No = 0;
-            VFOMEMORYCH_FORMAT wkVfo = new VFOMEMORYCH_FORMAT();
             // This takes a reference to VFO entry Rcv_Band, which is index 6, so Vfo_Format must
             // hold at least 7 entries. The fields that follow copy that band's VFO settings into
             // the main receiver state.
-            wkVfo = SetBean.Vfo.Vfo_Format[SetBean.OprArea.MainTrx_Info.Rcv_Band];
+            VFOMEMORYCH_FORMAT wkVfo = SetBean.Vfo.Vfo_Format[SetBean.OprArea.MainTrx_Info.Rcv_Band];
             SetBean.OprArea.MainTrx_Info.RefFreq_Rx = wkVfo.RefFreq_Rx;
             SetBean.OprArea.MainTrx_Info.Clock_Shift = wkVfo.Clock_Shift;
             SetBean.OprArea.MainTrx_Info.Step_Change = wkVfo.Step_Change;
-            SetBean.OprArea.MainTrx_Info.Step = wkVfo.Step; ;
+            SetBean.OprArea.MainTrx_Info.Step = wkVfo.Step;
             SetBean.OprArea.MainTrx_Info.Rpt_Shift = wkVfo.Rpt_Shift;
             SetBean.OprArea.MainTrx_Info.Sql_Type = wkVfo.Sql_Type;
             SetBean.OprArea.MainTrx_Info.Tone_Freq = wkVfo.Tone_Freq;

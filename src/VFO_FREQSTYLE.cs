@@ -25,8 +25,7 @@ namespace VR160
         /// </summary>
         internal VFO_FREQSTYLE Copy()
         {
-            VFO_FREQSTYLE newSet = new VFO_FREQSTYLE(MinFreq, MaxFreq, Step, Mode, BandType);
-            return newSet;
+            return new VFO_FREQSTYLE(MinFreq, MaxFreq, Step, Mode, BandType);
         }
 
         /// <summary>

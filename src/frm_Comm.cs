@@ -106,12 +106,11 @@ namespace VR160 {
         /// </summary>
         private void initForm() {
             // ヘッダーをバイト配列に変換します．
-            for (int i = 0; i < 10; i++) {
+            for (int i = 0; i < HEADERBYTES.Length; i++) {
                 // ComHeader must hold at least 20 hex digits, two per byte.
-                string temp = Properties.Resources.ComHeader.ToString().Substring(i * 2, 2);
-                int sbye = Convert.ToInt32(temp, 16);
+                string temp = Properties.Resources.ComHeader.Substring(i * 2, 2);
 
-                HEADERBYTES[i] = byte.Parse(sbye.ToString());
+                HEADERBYTES[i] = Convert.ToByte(temp, 16);
             }// end_for
 
             // Each new frm_Comm replaces this static list.
@@ -381,8 +380,8 @@ namespace VR160 {
 
             if (CALL_MODE == RECV_MODE && !isCansel) {
                 byte[] CheckSum = GetCheckSum();
-                // 32577 is RECV_MAX - 1, the last byte received.
-                if (CheckSum[0] != RCV_BUFFERS[32577]) {
+                // The last byte received.
+                if (CheckSum[0] != RCV_BUFFERS[RECV_MAX - 1]) {
                     // チェックサムエラーです。PCから再送してください。
                     MessageBox.Show("チェックサムエラーです。", "通信エラー", MessageBoxButtons.OK);
                     this.DialogResult = DialogResult.Cancel;
